@@ -1,0 +1,6 @@
+/*
+ * JNI delegate signature: environment, Java this and two object handles; returns nothing.
+ */
+using System;
+
+unsafe delegate void _JniMarshal_PPLL_V (global::System.IntPtr jnienv, global::System.IntPtr native__this, IntPtr p0, IntPtr p1);

@@ -1,0 +1,14 @@
+using SelneRo.Edu.Maui.Views;
+
+namespace SelneRo.Edu.Maui;
+
+public partial class AppShell : Shell
+{
+    public AppShell()
+    {
+        InitializeComponent();
+        Routing.RegisterRoute(nameof(QrScanView), typeof(QrScanView));
+        Routing.RegisterRoute(nameof(LewaView), typeof(LewaView));
+
+    }
+}

@@ -1,0 +1,13 @@
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+
+namespace SelneRo.Edu.Maui;
+
+/// <summary>
+/// Android counterpart of the iOS AppState; defines no members here.
+/// </summary>
+public class AppState
+{
+}

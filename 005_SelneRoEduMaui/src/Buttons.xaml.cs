@@ -1,0 +1,10 @@
+using SelneRo.Edu.Maui;
+
+namespace SelneRo.Edu.Maui;
+public partial class Buttons : ResourceDictionary
+{
+	public Buttons()
+	{
+        InitializeComponent();
+	}
+}

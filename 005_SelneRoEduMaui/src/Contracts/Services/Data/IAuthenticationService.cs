@@ -1,0 +1,21 @@
+using SelneRo.Edu.Maui.Models;
+
+namespace SelneRo.Edu.Maui.Contracts.Services.Data;
+
+public interface IAuthenticationService
+{
+    Task<AuthenticationResponse> Register(AuthenticationRequest request);
+    Task<AuthenticationResponse> Authenticate(string userName, string password);
+    Task<AuthenticationResponse> AuthenticateDevice(string userName, string password, string deviceId);
+    Task<AuthenticationResponse> QrAuthenticate(string text);
+    /// <summary>
+    /// Returns Temp, not a bool, so callers inspect that object to decide.
+    /// </summary>
+    Task<Temp> IsUserExist(string userId);
+    /// <summary>
+    /// This and IsEcValide are synchronous, while every other member here returns a Task.
+    /// </summary>
+    bool IsUserAuthenticated();
+    bool IsEcValide();
+    Task<AuthenticationResponse> ResetPasswrod(string password);
+}

@@ -1,0 +1,13 @@
+using SelneRo.Edu.Maui.Models;
+
+namespace SelneRo.Edu.Maui.Contracts.Services.Data;
+
+public interface IPersonDataService
+{
+    /// <summary>
+    /// All three return Person, so the summary calls share the full type.
+    /// </summary>
+    Task<Person> GetPersonAsync();
+    Task<Person> GetPersonSummaryAsync();
+    Task<Person> GetParentSummaryAsync();
+}

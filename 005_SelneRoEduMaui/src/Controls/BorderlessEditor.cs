@@ -1,0 +1,15 @@
+using Microsoft.Maui.Controls;
+
+namespace SelneRo.Edu.Maui.Controls;
+
+public class BorderlessEditor : Editor
+{
+    public BorderlessEditor() : base()
+    {
+        TextChanged += ExtendableEditor_TextChanged;
+    }
+    void ExtendableEditor_TextChanged(object sender, TextChangedEventArgs e)
+    {
+        this.InvalidateMeasure();
+    }
+}

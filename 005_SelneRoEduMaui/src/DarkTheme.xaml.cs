@@ -1,0 +1,9 @@
+namespace SelneRo.Edu.Maui;
+
+public partial class DarkTheme : ResourceDictionary
+{
+	public DarkTheme()
+	{
+        InitializeComponent();
+    }
+}

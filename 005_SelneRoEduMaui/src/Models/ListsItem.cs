@@ -1,0 +1,18 @@
+using Microsoft.Maui.Graphics;
+
+
+namespace SelneRo.Edu.Maui.Models
+{
+
+    public class ListsItem
+    {
+        public string? Title { get; set; }
+        public string? Description { get; set; }
+        public Color BackgroundColor { get; set; }
+        public string? BackgroundImage { get; set; }
+        public string? Icon { get; set; }
+        public int ItemCount { get; set; }
+        public Type? TargetType { get; set; }
+    }
+
+}

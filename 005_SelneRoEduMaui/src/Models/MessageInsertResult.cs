@@ -1,0 +1,7 @@
+namespace SelneRo.Edu.Maui.Models
+{
+	public class MessageInsertResult
+	{
+		public bool Success { get; set; }	
+	}
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+namespace SelneRo.Edu.Maui.Models
+{
+    public class MessageSummary
+	{
+		public MessageSummary()
+		{
+			this.AttachementsList = new List<Attch>();
+		}
+		public string MessageText { get; set; }
+		public string MessageTitle{ get; set; }
+        public List<Attch> AttachementsList { get; set; }
+	}
+}

@@ -1,0 +1,12 @@
+namespace SelneRo.Edu.Maui.Models;
+
+/// <summary>
+/// Plain properties with no change notification, so bound views won't see later edits.
+/// </summary>
+public class Temp
+{
+    public int Id { get; set; }
+    public string Token { get; set; }
+    public string Code { get; set; }
+    public bool IsExists { get; set; }
+}

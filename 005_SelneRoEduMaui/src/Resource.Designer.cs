@@ -1,0 +1,9 @@
+#pragma warning disable 1591
+
+namespace SelneRo.Edu.Maui {
+	public class Resource : global::_Microsoft.Android.Resource.Designer.ResourceConstant {
+		
+		public Resource() {
+		}
+	}
+}

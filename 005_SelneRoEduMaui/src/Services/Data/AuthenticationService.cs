@@ -1,0 +1,122 @@
+using SelneRo.Edu.Maui.Contracts.Repository;
+using SelneRo.Edu.Maui.Contracts.Services.Data;
+using SelneRo.Edu.Maui.Models;
+using Newtonsoft.Json;
+using System.Diagnostics.CodeAnalysis;
+using System.Net.Http.Headers;
+
+namespace SelneRo.Edu.Maui.Services.Data;
+
+public class AuthenticationService : IAuthenticationService
+{
+    private const string BaseApi = "https://learning-api.example/";
+
+    private readonly IGenericRepository _genericRepository;
+
+    public AuthenticationService( IGenericRepository genericRepository)
+    {
+        _genericRepository = genericRepository;
+    }
+
+    public async Task<AuthenticationResponse> Register(AuthenticationRequest request)
+    {
+        var uri = new UriBuilder(BaseApi)
+        {
+            Path = "api/authentication/register"
+        };
+
+        request.Domain = "Edu.Maui";
+
+
+        var user = await _genericRepository.PostAsync<AuthenticationRequest, AuthenticationResponse>(uri.ToString(), request, "");
+        if (user.IsSuccess)
+        {
+            return user;
+        }
+        else
+        {
+            return new AuthenticationResponse();
+        }
+    }
+
+    public bool IsUserAuthenticated()
+    {
+        return false;
+    }
+
+
+    public bool IsEcValide()
+    {
+        return false;
+    }
+
+    public async Task<Temp> IsUserExist(string userId)
+    {
+        var client = new HttpClient
+        {
+            BaseAddress = new Uri(BaseApi)
+        };
+
+        client.DefaultRequestHeaders.Accept.Clear();
+        client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+        HttpResponseMessage response = await client.GetAsync("ip/IsUserExists/" + Uri.EscapeDataString(userId.Replace("Google:", null)));
+        if (response.IsSuccessStatusCode)
+        {
+            return JsonConvert.DeserializeObject<Temp>(await response.Content.ReadAsStringAsync());
+        }
+        else
+        {
+            return new Temp();
+        }
+    }
+
+    public async Task<AuthenticationResponse> Authenticate(string userName, string password)
+    {
+        var request = new AuthenticationRequest
+        {
+            UserName=userName,
+            Password=password,
+        };
+
+        var validateUrl = $"{BaseApi}/api/authenticate/{Uri.EscapeDataString(request.UserName)}/{Uri.EscapeDataString(request.Password)}";
+
+        return await _genericRepository.GetAsync<AuthenticationResponse>(validateUrl, "");
+    }
+    public async Task<AuthenticationResponse> AuthenticateDevice(string userName, string password,string deviceId)
+    {
+        var request = new AuthenticationRequest
+        {
+            UserName = userName,
+            Password = password,
+        };
+
+        var validateUrl = $"{BaseApi}/api/authenticateDevice/{Uri.EscapeDataString(request.UserName)}/{Uri.EscapeDataString(request.Password)}/{Uri.EscapeDataString(deviceId)}";
+
+        return await _genericRepository.GetAsync<AuthenticationResponse>(validateUrl, "");
+    }
+
+    public async Task<AuthenticationResponse> QrAuthenticate(string text)
+    {
+        var request = new AuthenticationRequest
+        {
+            QrText=text,
+        };
+
+        var validateUrl = $"{BaseApi}/api/QrAuthenticate/{Uri.EscapeDataString(request.QrText)}";
+
+        return await _genericRepository.GetAsync<AuthenticationResponse>(validateUrl, "");
+    }
+
+    public async Task<AuthenticationResponse> ResetPasswrod(string password)
+    {
+        var request = new AuthenticationRequest
+        {
+            UserName = string.Empty,
+            Password = password,
+        };
+
+        var validateUrl = $"{BaseApi}/api/ResetAuthentication/{Uri.EscapeDataString(request.UserName)}/{Uri.EscapeDataString(request.Password)}";
+
+        return await _genericRepository.GetAsync<AuthenticationResponse>(validateUrl, "");
+    }
+}

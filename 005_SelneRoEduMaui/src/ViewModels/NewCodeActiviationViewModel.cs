@@ -1,0 +1,102 @@
+using System.Collections.ObjectModel;
+using CommunityToolkit.Mvvm.ComponentModel;
+using SelneRo.Edu.Maui.Contracts.Services.Data;
+using SelneRo.Edu.Maui.Contracts.Services.General;
+using SelneRo.Edu.Maui.Models;
+using Syncfusion.Maui.DataSource.Extensions;
+namespace SelneRo.Edu.Maui.ViewModels
+{
+    public partial class NewCodeActiviationViewModel : ObservableObject
+    {
+        private readonly IPaymentServices _paymentServices;
+
+        [ObservableProperty]
+        private ObservableCollection<LookupItem> centersList;
+
+        [ObservableProperty]
+        private ObservableCollection<LookupItem> coursesList;
+        [ObservableProperty]
+        private ObservableCollection<LookupItem> filterdCoursesList;
+
+        [ObservableProperty]
+        private LookupItem selectedCenter;
+        [ObservableProperty]
+        private LookupItem selectedCourse;
+
+        [ObservableProperty]
+        private bool isBusy;
+        public NewCodeActiviationViewModel(IPaymentServices paymentServices)
+        {
+            _paymentServices = paymentServices;
+
+        }
+        public void SetCenterSelection(LookupItem center)
+        {
+            try
+            {
+
+                FilterdCoursesList = [];
+                SelectedCenter = center;
+
+                List<int> centers = new List<int>();
+                centers.Add(center.ID);
+
+                foreach (var item in centersList)
+                {
+                    if (item.MasterCenterID.HasValue && item.MasterCenterID == center.ID)
+                        centers.Add(item.ID);
+                }
+                FilterdCoursesList = new ObservableCollection<LookupItem>();
+                CoursesList.Where(it => it.CenterID.HasValue && centers.Contains(it.CenterID.Value)).ForEach(c =>
+                FilterdCoursesList.Add(c));
+
+                if (!FilterdCoursesList.Any())
+                {
+                    FilterdCoursesList.Add(new LookupItem
+                    {
+                        ID = 0,
+                        Text = "لا توجد دورات منشورة للمحاضر او للمركز المختار"
+                    });
+                }
+
+            }
+            catch (Exception ex)
+            {
+
+            }
+        }
+        public void SetCourseSelection(LookupItem course)
+        {
+            SelectedCourse = course;
+        }
+
+        public void InitializeAsync()
+        {
+            IsBusy = true;
+            Task.Run(async () =>
+            {
+                try
+                {
+                    var act = await _paymentServices.GetActivationModelResult();
+                    Microsoft.Maui.Controls.Application.Current.Dispatcher.Dispatch(() =>
+                    {
+                        CentersList = act.Centers.ToObservableCollection();
+                        CoursesList = act.Courses.ToObservableCollection();
+                        FilterdCoursesList = CoursesList;
+                    });
+                }
+                catch (Exception ex)
+                {
+
+                }
+                finally
+                {
+                    IsBusy = false;
+                }
+            });
+
+
+        }
+
+    }
+}

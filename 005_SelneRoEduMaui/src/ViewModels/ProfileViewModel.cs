@@ -1,0 +1,233 @@
+using System.Windows.Input;
+using CommunityToolkit.Mvvm.ComponentModel;
+using SelneRo.Edu.Maui.Contracts.Services.Data;
+using SelneRo.Edu.Maui.Contracts.Services.General;
+using SelneRo.Edu.Maui.Models;
+using SelneRo.Edu.Maui.Models.Home;
+using SelneRo.Edu.Maui.Repositories.Data;
+using SelneRo.Edu.Maui.Repositories.General;
+using SelneRo.Edu.Maui.Resources.Translations;
+using SelneRo.Edu.Maui.Services;
+using SelneRo.Edu.Maui.Views.Home;
+using UserResult = SelneRo.Edu.Maui.Models.Home.UserResult;
+
+namespace SelneRo.Edu.Maui.ViewModels
+{
+    public partial class ProfileViewModel : ObservableObject
+    {
+        private readonly IViewDataServices _viewDataServices;
+        private readonly IDialogService _dialogService;
+
+        [CommunityToolkit.Mvvm.ComponentModel.ObservableProperty] private bool isBusy;
+
+        private string _userName;
+        private string _imgUrl;
+        private string _accountTypeLabel;
+        private string _currentLanugaeText;
+        private string _personName;
+        private string _userId;
+        private string imagepath = string.Empty;
+
+        public ProfileViewModel(IConnectionService connectionService
+            , IViewDataServices viewDataServices, IDialogService dialogService)
+        {
+            _viewDataServices = viewDataServices;
+
+            if(App.CureentUser.EducationCenterResult != null)
+            { 
+                imagepath = App.CureentUser.EducationCenterResult.EducationalCenterId.ToString() + "-" + DateTime.Now.Year.ToString();
+            }
+            else
+                       imagepath = App.CurrentAuth.EcInfo.Id.ToString() + "-" + DateTime.Now.Year.ToString();
+        }
+
+
+        public string UserName
+        {
+            get => _userName;
+            set { _userName = value; OnPropertyChanged("UserName"); }
+        }
+        public string ImgUrl
+        {
+            get => _imgUrl;
+            set { _imgUrl = value; OnPropertyChanged("ImgUrl"); }
+        }
+
+        public string AccountTypeLabel
+        {
+            get => _accountTypeLabel;
+            set { _accountTypeLabel = value; OnPropertyChanged("AccountTypeLabel"); }
+        }
+        public string CurrentLanugaeText
+        {
+            get => _currentLanugaeText;
+            set { _currentLanugaeText = value; OnPropertyChanged("CurrentLanugaeText"); }
+        }
+
+        public string PersonName
+        {
+            get => _personName;
+            set { _personName = value; OnPropertyChanged("PersonName"); }
+        }
+
+        public string UserId
+        {
+            get => ">>" + _userId + "#";
+            set { _userId = value; OnPropertyChanged("UserId"); }
+        }
+
+        public ICommand ResetPasswordCommand
+        {
+            get
+            {
+                return new Command(async () =>
+                {
+                    IsBusy = false;
+                    await Shell.Current.GoToAsync("//HomeView/ProfileView/PasswordResetView");
+                    IsBusy = true;
+                });
+            }
+        }
+
+        public async Task ResetLanguage()
+        {
+            IsBusy = false;
+            await Shell.Current.GoToAsync("//HomeView/ProfileView/LanguageResetView");
+            IsBusy = true;
+        }
+
+        public async Task ShowIdCard()
+        {
+            IsBusy = false;
+            await Shell.Current.GoToAsync("//HomeView/ProfileView/UserLocationMapView");
+            IsBusy = true;
+        }
+
+        public async Task ShowCurrentUserLocation()
+        {
+            IsBusy = false;
+            await Shell.Current.GoToAsync("//HomeView/ProfileView/UserLocationMapView");
+            IsBusy = true;
+        }
+
+
+        public ICommand updateProfileImageCommand
+        {
+            get
+            {
+                return new Command(async () =>
+                {
+                    IsBusy = true;
+
+                    try
+                    {
+                    }
+                    finally
+                    {
+                        IsBusy = false;
+                    }
+
+                });
+            }
+
+        }
+
+        public async Task InitializeAsync()
+        {
+            IsBusy = true;
+            try
+            {
+                if (await Microsoft.Maui.Storage.SecureStorage.Default.GetAsync("UserIdSetting") == null)
+                {
+                    await Shell.Current.GoToAsync($"LoginView");
+                }
+
+
+                UserResult persInstance = await _viewDataServices.GetHomeViewAsync();
+                string? username = await Microsoft.Maui.Storage.SecureStorage.GetAsync("LoginUserNameSetting");
+                ImgUrl = "person_icon.png";
+
+                App.CureentUser.EducationCenterResult = persInstance.EducationCenterResult;
+                CurrentLanugaeText = TranslateLang(persInstance.CultureCode);
+                UserName = username ?? string.Empty;
+                UserId = persInstance.UserId;
+
+                switch (persInstance.AccType)
+                {
+                    case 2:
+                        AccountTypeLabel = "حساب طالب";
+                        break;
+                    case 6:
+                        AccountTypeLabel = "حساب ادارة";
+                        break;
+                    case 3:
+                        AccountTypeLabel = " ولي امر";
+                        break;
+                }
+
+                ImgUrl = persInstance.ImgUrl ?? "person_icon.png";
+
+
+                PersonName = persInstance.Name;
+                if (App.CureentUser == null)
+                    App.CureentUser = new Models.Person();
+
+                App.CureentUser.Id = persInstance.Id;
+                App.CureentUser.EducationCenterResult = persInstance.EducationCenterResult;
+
+
+                App.CureentUser.PersonCode = persInstance.UserId;
+                App.CurrentUserImage = persInstance.ImgUrl ?? "person_icon.png";
+                App.CurrentUserName = persInstance.Name;
+            }
+            catch (Exception ex)
+            { }
+            finally
+            {
+                IsBusy = false;
+            }
+
+
+        }
+
+        private string TranslateLang(string cultureCode)
+        {
+            string txt = string.Empty;
+
+            if (string.IsNullOrEmpty(cultureCode))
+            {
+                return txt;
+            }
+            switch (cultureCode)
+            {
+                case "en-US":
+                    txt = "English";
+                    break;
+                case "ar-IQ":
+                    txt = "العربية";
+                    break;
+                case "fr":
+                    txt = "Français";
+                    break;
+                case "ur":
+                    txt = "اردو";
+                    break;
+                case "ku":
+                    txt = "كوردي";
+                    break;
+                case "fa":
+                    txt = "فارسى";
+                    break;
+                case "es":
+                    txt = "Spanish";
+                    break;
+
+            }
+            if (string.IsNullOrEmpty(txt) && cultureCode.Contains("ar"))
+            {
+                txt = "عربي";
+            }
+            return txt;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
+
+namespace SelneRo.Edu.Maui.ViewModels
+{
+   public partial class RegistrationViewModel : ObservableObject
+    {
+
+    }
+}

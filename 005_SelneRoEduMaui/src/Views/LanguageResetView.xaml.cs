@@ -1,0 +1,9 @@
+namespace SelneRo.Edu.Maui.Views;
+
+public partial class LanguageResetView : ContentPage
+{
+	public LanguageResetView()
+	{
+		InitializeComponent();
+	}
+}

@@ -1,0 +1,12 @@
+using SelneRo.Edu.Maui.ViewModels;
+
+namespace SelneRo.Edu.Maui.Views;
+
+public partial class LewaView : ContentPage
+{
+    public LewaView(programmingVM viewModel)
+    {
+        InitializeComponent();
+        BindingContext = viewModel;
+    }
+}

@@ -1,0 +1,67 @@
+using CommunityToolkit.Maui.Alerts;
+using SelneRo.Edu.Maui.ViewModels;
+using Microsoft.Maui.Media;
+
+namespace SelneRo.Edu.Maui.Views;
+
+public partial class QrScanView : ContentPage
+{
+    private readonly Contracts.Services.Data.IViewDataServices _viewDataServices;
+    protected readonly Contracts.Services.General.IConnectionService _connectionService;
+    QrScanViewModel vm;
+
+    public QrScanView(Contracts.Services.Data.IViewDataServices viewDataServices, Contracts.Services.General.IConnectionService connectionService, QrScanViewModel viewModel)
+    {
+        InitializeComponent();
+        vm = viewModel;
+        BindingContext = vm;
+        vm.IsScanDetecting = true;
+        _viewDataServices = viewDataServices;
+        _connectionService = connectionService;
+        BarcodeReaderView.Options = new ZXing.Net.Maui.BarcodeReaderOptions()
+        {
+            AutoRotate = true,
+            Multiple = false 
+        };
+    }
+
+    private async void cameraBarcodeReaderView_BarcodesDetected(object sender, ZXing.Net.Maui.BarcodeDetectionEventArgs e)
+    {
+
+        vm.IsBusy = true;
+        MainThread.BeginInvokeOnMainThread(() =>
+        {
+            BarcodeReaderView.IsDetecting = false; // Stop scanning          
+        });
+
+        try
+        {
+            var result = e.Results?.FirstOrDefault();
+
+            if (result is null)
+                return;
+
+            if (_connectionService.IsConnected)
+            {
+                string st = result.Value.Replace(">", null).Replace("#", null);
+                await SecureStorage.Default.SetAsync("UserIdSetting", st);
+                await Shell.Current.GoToAsync($"//HomeView");
+            }
+            else
+            {
+                Application.Current.MainPage.DisplayAlert("لا يوجد اتصال", "الرجاء التاكد من اتصالكم بالشبكة ", "OK");
+            }
+
+        }
+        catch (Exception ex)
+        {
+
+        }
+        finally
+        {
+            vm.IsBusy = false;
+            
+        }
+    }
+
+}

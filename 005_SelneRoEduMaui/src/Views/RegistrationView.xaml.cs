@@ -1,0 +1,9 @@
+namespace SelneRo.Edu.Maui.Views;
+
+public partial class RegistrationView : ContentPage
+{
+    public RegistrationView()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
+using SelneRo.Edu.Maui.Services;
+using SelneRo.Edu.Maui.Models;
+using SelneRo.Edu.Maui.ViewModels;
+using Syncfusion.Maui.Chat;
+using Microsoft.Maui.Controls.Shapes;
+using Microsoft.Maui.Graphics.Platform;
+using SelneRo.Edu.Maui.Data;
+
+namespace SelneRo.Edu.Maui.Views;
+
+public partial class StudentAbsencesView : ContentPage
+{
+    StudentAbsencesViewModel vm;
+    public StudentAbsencesView(StudentAbsencesViewModel viewModel)
+    {
+        InitializeComponent();
+        vm = viewModel;
+        BindingContext = vm;
+    }
+    protected override async void OnNavigatedTo(NavigatedToEventArgs args)
+    {
+        base.OnNavigatedTo(args);
+        await vm.InitializeAsync();
+    }
+    private async void CallistColview_SelectionChanged(object sender, SelectionChangedEventArgs e)
+    {
+        try
+        {
+            if (CallistColview.SelectedItem != null)
+            {
+                var item = CallistColview.SelectedItem as OptionListItem;
+                await vm.RefreshAbsencesList(item);
+            }
+        }
+        catch (Exception ex)
+        {
+        }
+
+    }
+    private void ListViewStudentHw_SelectionChanged(object sender, Syncfusion.Maui.ListView.ItemSelectionChangedEventArgs e)
+    {
+
+    }
+}
