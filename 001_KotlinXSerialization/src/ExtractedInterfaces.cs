@@ -21,6 +21,8 @@ namespace KotlinX.Serialization
     /// Java objects that already implement kotlinx.serialization.DeserializationStrategy.
     /// </summary>
     [global::Android.Runtime.Register ("kotlinx/serialization/DeserializationStrategy", DoNotGenerateAcw=true)]
+    [global::Java.Interop.JavaTypeParameters (new string [] {
+	"T"})]
     internal class IDeserializationStrategyInvoker : global::Java.Lang.Object, global::KotlinX.Serialization.IDeserializationStrategy {
         /// <summary>
         /// This is the class of the Java interface itself, taken from _members, and Validate uses
@@ -211,6 +213,8 @@ namespace KotlinX.Serialization
     /// and returns nothing.
     /// </summary>
     [global::Android.Runtime.Register ("kotlinx/serialization/SerializationStrategy", DoNotGenerateAcw=true)]
+    [global::Java.Interop.JavaTypeParameters (new string [] {
+	"T"})]
     internal class ISerializationStrategyInvoker : global::Java.Lang.Object, global::KotlinX.Serialization.ISerializationStrategy {
         static IntPtr java_class_ref {
             get { return _members.JniPeerType.PeerReference.Handle; }
