@@ -168,8 +168,9 @@ static class Jvm
 			return o.Peer;
 		if (o?.Value != null && type == typeof (string))
 			return o.Value;
-		Type concrete = type;
-		if (type.IsInterface || type.IsAbstract) {
+		// As the runtime's type map does, the peer is of the most derived managed type registered for the object's class.
+		Type concrete = o == null ? type : Registered (o.ClassName, type);
+		if (concrete.IsInterface || concrete.IsAbstract) {
 			var register = type.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false);
 			string invoker = type.IsInterface && !string.IsNullOrEmpty (register?.Connector) ? register!.Connector! : type.FullName + "Invoker";
 			concrete = type.Assembly.GetType (invoker.Replace ('/', '+'))
@@ -177,4 +178,8 @@ static class Jvm
 		}
 		return Activator.CreateInstance (concrete, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
 	}
+
+	static Type Registered (string className, Type type) =>
+		AppDomain.CurrentDomain.GetAssemblies ().SelectMany (a => a.GetTypes ())
+			.FirstOrDefault (t => t.IsClass && !t.IsAbstract && type.IsAssignableFrom (t) && t.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false)?.Name == className) ?? type;
 }
