@@ -2,13 +2,11 @@ using SelneRo.Edu.Maui.Views;
 
 namespace SelneRo.Edu.Maui;
 
-public partial class AppShell : Shell
+public partial class AppShell
 {
-    public AppShell()
+    private static void RegisterScanRoutes()
     {
-        InitializeComponent();
         Routing.RegisterRoute(nameof(QrScanView), typeof(QrScanView));
         Routing.RegisterRoute(nameof(LewaView), typeof(LewaView));
-
     }
 }

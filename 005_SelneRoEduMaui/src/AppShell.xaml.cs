@@ -1,6 +1,4 @@
-using Microsoft.Maui.ApplicationModel;
 using SelneRo.Edu.Maui.Views;
-using Microsoft.Maui.Storage;
 using SelneRo.Edu.Maui.ViewModels;
 
 namespace SelneRo.Edu.Maui
@@ -75,7 +73,7 @@ namespace SelneRo.Edu.Maui
             Routing.RegisterRoute("//HomeView/QrScanView", typeof(QrScanView));
             Routing.RegisterRoute(nameof(MessageDetailView), typeof(MessageDetailView));
             Routing.RegisterRoute("//HomeView/MessagesView/MessageDetailView", typeof(MessageDetailView));
-
+            RegisterScanRoutes();
         }
         private async void OnLogOutClicked(object sender, EventArgs e)
         {

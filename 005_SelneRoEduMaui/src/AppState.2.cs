@@ -1,12 +1,11 @@
+#if IOS
 using Foundation;
-using System;
-using System.Threading.Tasks;
-using UIKit;
+#endif
 
 
 namespace SelneRo.Edu.Maui
 {
-    public class AppState
+    public partial class AppState
     {
         //singleton
         private static AppState _Instance;
@@ -15,6 +14,7 @@ namespace SelneRo.Edu.Maui
         /// reads return.
         /// </summary>
         public static AppState Instance { get { return _Instance ?? (_Instance = new AppState()); } set { _Instance = value; } }
+#if IOS
         //states
         public State CurrentState = State.None;
         public PageSource CurrentPageSource = PageSource.None;
@@ -50,5 +50,6 @@ namespace SelneRo.Edu.Maui
                 PageSource = pageSource;
             }
         }
+#endif
     }
 }

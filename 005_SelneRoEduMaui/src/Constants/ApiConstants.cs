@@ -9,7 +9,7 @@ public class ApiConstants
 	/// <summary>
 	/// Keep the trailing "/" here, because the relative paths below carry no leading separator.
 	/// </summary>
-	public const string BaseApiUrl = "https://api.school-portal.example/";
+	public static readonly string BaseApiUrl = ApiServer.Url("https://api.school-portal.example/");
 	public const string AuthenticateEndpoint = "api/authenticate";
 	public const string AddContactInfoEndpoint = "api/contact";
 	public const string RegisterEndpoint = "api/authentication/register";
