@@ -9,8 +9,6 @@ namespace Java.Interop;
 /// <summary>One call the bindings sent to Java: class, member name, JNI signature and the arguments.</summary>
 public sealed record JniCall (string Class, string Name, string Signature, object?[] Args)
 {
-	public string Member => Name + "." + Signature;
-
 	public override string ToString () =>
 		Class.Substring (Class.LastIndexOf ('/') + 1) + "." + Name + Signature + " (" + string.Join (", ", Args.Select (JniCallLog.Describe)) + ")";
 }
@@ -19,8 +17,6 @@ public sealed record JniCall (string Class, string Name, string Signature, objec
 public static class JniCallLog
 {
 	public static List<JniCall> Calls { get; } = new ();
-
-	public static JniCall Last => Calls [Calls.Count - 1];
 
 	public static string Describe (object? value) => value switch {
 		null => "null",
@@ -179,7 +175,15 @@ static class Jvm
 		return Activator.CreateInstance (concrete, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
 	}
 
-	static Type Registered (string className, Type type) =>
-		AppDomain.CurrentDomain.GetAssemblies ().SelectMany (a => a.GetTypes ())
-			.FirstOrDefault (t => t.IsClass && !t.IsAbstract && type.IsAssignableFrom (t) && t.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false)?.Name == className) ?? type;
+	static readonly Dictionary<(string, Type), Type> registered = new ();
+
+	static Type Registered (string className, Type type)
+	{
+		lock (registered) {
+			if (!registered.TryGetValue ((className, type), out var found))
+				registered [(className, type)] = found = AppDomain.CurrentDomain.GetAssemblies ().SelectMany (a => a.GetTypes ())
+					.FirstOrDefault (t => t.IsClass && !t.IsAbstract && type.IsAssignableFrom (t) && t.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false)?.Name == className) ?? type;
+			return found;
+		}
+	}
 }
