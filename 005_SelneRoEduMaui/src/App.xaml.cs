@@ -4,7 +4,6 @@ using SelneRo.Edu.Maui.Models;
 using SelneRo.Edu.Maui.Models.Home;
 using SelneRo.Edu.Maui.Services;
 using SelneRo.Edu.Maui.Services.AuthenticationServices;
-using SelneRo.Edu.Maui.Shell;
 using Microsoft.AspNetCore.SignalR.Client;
 using Mopups.Services;
 using Newtonsoft.Json;

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+#if ANDROID
 
 namespace SelneRo.Edu.Maui {
 	public class Resource : global::_Microsoft.Android.Resource.Designer.ResourceConstant {
@@ -7,3 +8,4 @@ namespace SelneRo.Edu.Maui {
 		}
 	}
 }
+#endif

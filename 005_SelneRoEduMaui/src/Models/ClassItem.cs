@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using SelneRo.Edu.Common;
 using System.Diagnostics.CodeAnalysis;
 
 using System.Text.Json;

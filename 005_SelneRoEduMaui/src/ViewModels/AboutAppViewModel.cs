@@ -1,5 +1,4 @@
 using SelneRo.Edu.Maui.Contracts.Services.Data;
-using SelneRo.Edu.Maui.Contracts.Services.SplashScreen;
 using SelneRo.Edu.Maui.Services;
 using CommunityToolkit.Mvvm.ComponentModel;
 

@@ -1,6 +1,5 @@
 using CommunityToolkit.Maui.Core.Extensions;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
-using SelneRo.Edu.Maui.Contracts.Services.SplashScreen;
 using SelneRo.Edu.Maui.Models;
 using SelneRo.Edu.Maui.Services;
 using CommunityToolkit.Mvvm.ComponentModel;

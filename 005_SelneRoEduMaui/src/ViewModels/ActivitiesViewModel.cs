@@ -1,12 +1,10 @@
 using SelneRo.Edu.Maui.Contracts.Services.Data;
-using SelneRo.Edu.Maui.Contracts.Services.SplashScreen;
 using SelneRo.Edu.Maui.Models;
 using SelneRo.Edu.Maui.Services;
 using CommunityToolkit.Mvvm.ComponentModel;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Runtime.CompilerServices;
-using SelneRo.Edu.Maui.Controls.DateCeleder;
 
 namespace SelneRo.Edu.Maui.ViewModels;
 

@@ -3,10 +3,7 @@ using System.Globalization;
 using CommunityToolkit.Maui.Core.Extensions;
 using CommunityToolkit.Mvvm.ComponentModel;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
-using SelneRo.Edu.Maui.Mapper;
-using SelneRo.Edu.Maui.Models.Enums;
 using SelneRo.Edu.Maui.Services;
-using SelneRo.Edu.Maui.Services.DataServices;
 
 
 namespace SelneRo.Edu.Maui.ViewModels;

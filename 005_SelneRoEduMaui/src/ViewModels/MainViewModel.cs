@@ -10,7 +10,6 @@ using SelneRo.Edu.Maui.Contracts.Services.General;
 using SelneRo.Edu.Maui.Messages;
 using SelneRo.Edu.Maui.Models;
 using SelneRo.Edu.Maui.Resources.Translations;
-using SelneRo.Edu.Maui.ViewModels.Base;
 using Microsoft.Maui.ApplicationModel;
 using static System.Net.Mime.MediaTypeNames;
 

@@ -4,11 +4,9 @@ using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Contracts.Services.General;
 using SelneRo.Edu.Maui.Models;
 using SelneRo.Edu.Maui.Models.Home;
-using SelneRo.Edu.Maui.Repositories.Data;
 using SelneRo.Edu.Maui.Repositories.General;
 using SelneRo.Edu.Maui.Resources.Translations;
 using SelneRo.Edu.Maui.Services;
-using SelneRo.Edu.Maui.Views.Home;
 using UserResult = SelneRo.Edu.Maui.Models.Home.UserResult;
 
 namespace SelneRo.Edu.Maui.ViewModels

@@ -2,7 +2,6 @@ using CommunityToolkit.Maui.Core.Extensions;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
-using SelneRo.Edu.Maui.Extensions.TaskExtension;
 using SelneRo.Edu.Maui.Models;
 using SelneRo.Edu.Maui.Services;
 using SelneRo.Edu.Maui.Views;

@@ -1,4 +1,3 @@
-using SelneRo.Edu.Maui.Views.Components.Pickers;
 
 namespace SelneRo.Edu.Maui.Views
 {

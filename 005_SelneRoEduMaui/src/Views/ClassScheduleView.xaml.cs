@@ -1,4 +1,3 @@
-using SelneRo.Edu.Maui.Controls.Toast;
 using SelneRo.Edu.Maui.Models;
 using SelneRo.Edu.Maui.ViewModels;
 using Syncfusion.Maui.TabView;

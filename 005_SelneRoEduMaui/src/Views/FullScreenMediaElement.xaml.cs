@@ -2,7 +2,6 @@ using System.Net.Http;
 
 using CommunityToolkit.Mvvm.Messaging.Messages;
 
-using SelneRo.Edu.Maui.Helpers;
 
 using Microsoft.Maui.Controls;
 

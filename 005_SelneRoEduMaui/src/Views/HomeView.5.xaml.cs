@@ -1,10 +1,6 @@
 using SelneRo.Edu.Maui.Controls;
-using SelneRo.Edu.Maui.Helpers;
 using SelneRo.Edu.Maui.Models;
-using SelneRo.Edu.Maui.Prism;
-using SelneRo.Edu.Maui.Requests;
 using SelneRo.Edu.Maui.Services.Data;
-using SelneRo.Edu.Maui.ViewModels.PopUp;
 using Mopups.Services;
 using Syncfusion.Maui.ListView;
 

@@ -1,5 +1,4 @@
 using SelneRo.Edu.Maui.ViewModels;
-using SelneRo.Edu.Maui.Views.Components.Pickers;
 using SelneRo.Edu.Maui.Views.Lists;
 using SelneRo.Edu.Maui.Views.Lists.Templates;
 using System;

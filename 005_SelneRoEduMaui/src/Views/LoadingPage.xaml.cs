@@ -1,7 +1,5 @@
-using SelneRo.Edu.Maui.ContentView;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Models;
-using SelneRo.Edu.Maui.Prism;
 using SelneRo.Edu.Maui.ViewModels;
 using Syncfusion.Maui.Chat;
 using System;

@@ -7,7 +7,6 @@ using SelneRo.Edu.Maui.ViewModels;
 using Syncfusion.Maui.Chat;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Graphics.Platform;
-using SelneRo.Edu.Maui.Data;
 
 namespace SelneRo.Edu.Maui.Views;
 

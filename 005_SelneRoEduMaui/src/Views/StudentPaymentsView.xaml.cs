@@ -1,21 +1,13 @@
 using CommunityToolkit.Maui.Core.Extensions;
 using CommunityToolkit.Maui.Views;
-using SelneRo.Edu.Maui.Renders;
-using SelneRo.Edu.Maui.Resources.Fonts;
-using SelneRo.Edu.Maui.Services.Notification;
 using SelneRo.Edu.Maui.ViewModels;
 using banditoth.MAUI.DeviceId;
-using SelneRo.Edu.Maui.Utils;
 using Syncfusion.Maui.Chat;
 using ZXing.Net.Maui;
 using SelneRo.Edu.Maui.Services;
-using SelneRo.Edu.Maui.Database;
 using AlohaKit.Animations;
 using CommunityToolkit.Maui.Markup;
 using CommunityToolkit.Maui.Views;
-using SelneRo.Edu.Maui.Resources;
-using SelneRo.Edu.Maui.Resources.Fonts;
-using SelneRo.Edu.Maui.Utils;
 using System;
 using SelneRo.Edu.Maui.Models;
 

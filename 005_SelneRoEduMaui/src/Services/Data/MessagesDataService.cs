@@ -1,7 +1,6 @@
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
 
-using SelneRo.Edu.Maui.Contracts.Helpers;
 using SelneRo.Edu.Maui.Contracts.Repository;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Models;

@@ -1,8 +1,6 @@
-using SelneRo.Edu.Maui.Contracts.Helpers;
 using SelneRo.Edu.Maui.Contracts.Repository;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Models;
-using SelneRo.Edu.Maui.Models.Legacy;
 
 namespace SelneRo.Edu.Maui.Services.Data
 {

@@ -1,4 +1,4 @@
-using SelneRo.Edu.Maui.Contracts.Helpers;
+using SelneRo.Edu.Maui.Constants;
 using SelneRo.Edu.Maui.Contracts.Repository;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Models;
@@ -24,6 +24,18 @@ namespace SelneRo.Edu.Maui.Services.Data
             };
             return await _genericRepository.GetAsync<Person>($"{uriBuilder}");
 
+        }
+
+        public async Task<Person> GetPersonAsync()
+        {
+            string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
+
+            string serviceAddress = $"https://learning-api.example/";
+            var uriBuilder = new UriBuilder($"{serviceAddress}")
+            {
+                Path = $"{ApiConstants.GetUserResult}{usrId}",
+            };
+            return await _genericRepository.GetAsync<Person>($"{uriBuilder}");
         }
 
         public async Task<Person> GetPersonSummaryAsync()

@@ -1,5 +1,7 @@
 using SelneRo.Edu.Maui.Contracts.Services.General;
 using Plugin.Connectivity.Abstractions;
+using ConnectivityChangedEventArgs = Plugin.Connectivity.Abstractions.ConnectivityChangedEventArgs;
+using IConnectivity = Plugin.Connectivity.Abstractions.IConnectivity;
 
 namespace SelneRo.Edu.Maui.Services.General;
 

@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using SelneRo.Edu.Maui.Extensions;
 using SelneRo.Edu.Maui.Models;
 using SelneRo.Edu.Maui.Services;
 using System;

@@ -2,15 +2,10 @@ using CommunityToolkit.Mvvm.Messaging;
 using CommunityToolkit.Mvvm.Messaging.Messages;
 using SelneRo.Edu.Maui.Controls;
 using SelneRo.Edu.Maui.Messages;
-using SelneRo.Edu.Maui.Models.Socials;
-using SelneRo.Edu.Maui.Tools.Sorting;
 using SelneRo.Edu.Maui.ViewModels.Socials;
 using System;
 using SelneRo.Edu.Maui.Views;
 using Syncfusion.Maui.Buttons;
-using SelneRo.Edu.Maui.Controls.Popups;
-using SelneRo.Edu.Maui.ViewModels.Sections.Validations;
-using SelneRo.Edu.Maui.Enums;
 
 namespace SelneRo.Edu.Maui.Views.Socials;
 

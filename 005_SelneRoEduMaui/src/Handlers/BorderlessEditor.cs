@@ -1,6 +1,6 @@
 using Microsoft.Maui.Controls;
 
-namespace SelneRo.Edu.Maui.Controls;
+namespace SelneRo.Edu.Maui.Handlers;
 
 public class BorderlessEditor : Editor
 {

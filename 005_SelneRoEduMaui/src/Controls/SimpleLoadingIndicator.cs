@@ -1,0 +1,13 @@
+namespace SelneRo.Edu.Maui.Controls;
+
+/// <summary>
+/// Spins and shows while the page's view model IsBusy.
+/// </summary>
+public class SimpleLoadingIndicator : ActivityIndicator
+{
+    public SimpleLoadingIndicator()
+    {
+        SetBinding(IsRunningProperty, "IsBusy");
+        SetBinding(IsVisibleProperty, "IsBusy");
+    }
+}

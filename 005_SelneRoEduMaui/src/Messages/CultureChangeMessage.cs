@@ -1,0 +1,11 @@
+using System.Globalization;
+using CommunityToolkit.Mvvm.Messaging.Messages;
+
+namespace SelneRo.Edu.Maui.Messages;
+
+/// <summary>
+/// Sent when the user picks another language; its value is the new culture.
+/// </summary>
+public class CultureChangeMessage(CultureInfo value) : ValueChangedMessage<CultureInfo>(value)
+{
+}

@@ -1,0 +1,6 @@
+namespace SelneRo.Edu.Maui.Models
+{
+    public class ContactInfo
+    {
+    }
+}

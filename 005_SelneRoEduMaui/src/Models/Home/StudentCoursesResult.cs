@@ -1,0 +1,6 @@
+namespace SelneRo.Edu.Maui.Models.Home
+{
+    public class StudentCoursesResult
+    {
+    }
+}

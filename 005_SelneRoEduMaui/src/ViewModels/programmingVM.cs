@@ -1,0 +1,7 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+
+namespace SelneRo.Edu.Maui.ViewModels;
+
+public class programmingVM : ObservableObject
+{
+}
