@@ -11,7 +11,7 @@ public static class AppTheme
     public static void HapticFeedbackSelectionChanged() => HapticFeedback.Default.Perform(HapticFeedbackType.Click);
 
     static Color Resource(string key) =>
-        Application.Current.Resources.TryGetValue(key, out var value) && value is Color color ? color : Colors.Transparent;
+        Application.Current.Resources.TryGetValue(key, out var value) && value is Color color ? color : Microsoft.Maui.Graphics.Colors.Transparent;
 }
 
 public static class ColorExtension

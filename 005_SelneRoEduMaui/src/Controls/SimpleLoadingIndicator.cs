@@ -7,7 +7,7 @@ public class SimpleLoadingIndicator : ActivityIndicator
 {
     public SimpleLoadingIndicator()
     {
-        SetBinding(IsRunningProperty, "IsBusy");
-        SetBinding(IsVisibleProperty, "IsBusy");
+        SetBinding(IsRunningProperty, new Binding("IsBusy"));
+        SetBinding(IsVisibleProperty, new Binding("IsBusy"));
     }
 }

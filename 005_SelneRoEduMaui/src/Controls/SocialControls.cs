@@ -55,6 +55,6 @@ public class CellForPhotoAlbum : Image
     public CellForPhotoAlbum()
     {
         Aspect = Aspect.AspectFill;
-        SetBinding(SourceProperty, ".");
+        SetBinding(SourceProperty, new Binding("."));
     }
 }

@@ -10,5 +10,11 @@ namespace SelneRo.Edu.Maui.Models
         public string ImgUrl { get; set; }
         public string OwnerId { get; set; }
         public bool IsPrivate { get; set; }
+        public bool IsLocked { get; set; }
+        public int MissingCount { get; set; }
+        public string MissingCountText { get; set; }
+        public string DescText { get; set; }
+        public string TextColor { get; set; }
+        public string UiIcon { get; set; }
     }
 }

@@ -9,6 +9,8 @@ public partial class HomeView
 {
 	private sealed partial class dx
 	{
+		internal object[] parentValues = [];
+
 		internal object LoadDataTemplate()
 		{
 			var card = new StackLayout
@@ -30,7 +32,7 @@ public partial class HomeView
 			var frame = new Frame
 			{
 				Padding = new Thickness(0),
-				BorderColor = Colors.Transparent,
+				BorderColor = Microsoft.Maui.Graphics.Colors.Transparent,
 				CornerRadius = 12f,
 				IsClippedToBounds = true,
 				Content = image

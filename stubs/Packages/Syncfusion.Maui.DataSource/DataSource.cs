@@ -1,6 +1,6 @@
 // Stand-in for the Syncfusion.Maui.DataSource package (not served here): DataSource with
 // GroupDescriptors (grouping by a property, used by the list view stand-in) and the
-// ToObservableCollection extension. Own code written from the callers.
+// ToObservableCollection and ForEach extensions. Own code written from the callers.
 using System.Collections.ObjectModel;
 
 namespace Syncfusion.Maui.DataSource
@@ -40,6 +40,11 @@ namespace Syncfusion.Maui.DataSource.Extensions
         {
             ArgumentNullException.ThrowIfNull(source);
             return new ObservableCollection<T>(source);
+        }
+
+        public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
+        {
+            foreach (var item in source) action(item);
         }
     }
 }

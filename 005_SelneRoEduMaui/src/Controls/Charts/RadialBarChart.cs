@@ -16,7 +16,7 @@ public class RadialBarChart : GraphicsView
     public double InnerRadius { get; set; } = 30;
     public double BarThickness { get; set; } = 15;
     public double FontSize { get; set; } = 12;
-    public Color TextColor { get; set; } = Colors.Black;
+    public Color TextColor { get; set; } = Microsoft.Maui.Graphics.Colors.Black;
     public Color BarBackgroundColor { get; set; }
     public bool RoundedCaps { get; set; } = true;
     public bool ShowLabels { get; set; } = true;
