@@ -9,3 +9,10 @@ namespace SelneRo.Edu.Maui.Messages;
 public class CultureChangeMessage(CultureInfo value) : ValueChangedMessage<CultureInfo>(value)
 {
 }
+
+/// <summary>
+/// Asks a profile page to show its further options; its value is the member's id.
+/// </summary>
+public class MessageShowMoreEvent<T>(T value) : ValueChangedMessage<T>(value)
+{
+}

@@ -12,7 +12,7 @@ namespace SelneRo.Edu.Maui.Views
             InitializeComponent();
             BindingContext = new ListCardsViewModel();
             // listCardsListView exists only after InitializeComponent, so subscribe afterwards.
-            listCardsListView.Tapped += DeviceListView_Tapped;
+            listCardsListView.ItemTapped += DeviceListView_Tapped;
         }
 
         private void DeviceListView_Tapped(object? sender, Syncfusion.Maui.ListView.ItemTappedEventArgs e)

@@ -30,6 +30,11 @@ public partial class SocialProfileBackgroundCoverPage : ContentPage
         });
     }
 
+    void ShowMoreOptions()
+    {
+        VisualStateManager.GoToState(this, "ShowMore");
+    }
+
     public void OnCloseButtonTapped(object sender, EventArgs e)
     {
         VisualStateManager.GoToState(this, "Normal");
