@@ -1,3 +1,4 @@
+using SelneRo.Edu.Maui.Constants;
 using SelneRo.Edu.Maui.Contracts.Repository;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Models;
@@ -9,7 +10,7 @@ namespace SelneRo.Edu.Maui.Services.Data;
 
 public class AuthenticationService : IAuthenticationService
 {
-    private const string BaseApi = "https://learning-api.example/";
+    private static readonly string BaseApi = ApiServer.Url("https://learning-api.example/");
 
     private readonly IGenericRepository _genericRepository;
 

@@ -1,3 +1,4 @@
+using SelneRo.Edu.Maui.Constants;
 using SelneRo.Edu.Maui.Contracts.Repository;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Models;
@@ -6,7 +7,7 @@ namespace SelneRo.Edu.Maui.Services.Data;
 
 public class ContactDataService : IContactDataService
 {
-    private const string BaseApi = "https://learning-api.example/";
+    private static readonly string BaseApi = ApiServer.Url("https://learning-api.example/");
 
     private readonly IGenericRepository _genericRepository;
     public ContactDataService(IGenericRepository genericRepository)

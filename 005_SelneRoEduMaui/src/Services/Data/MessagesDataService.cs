@@ -1,6 +1,7 @@
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
 
+using SelneRo.Edu.Maui.Constants;
 using SelneRo.Edu.Maui.Contracts.Repository;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Models;
@@ -21,7 +22,7 @@ namespace SelneRo.Edu.Maui.Services.Data
                 return list;
             string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
 
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"Comm/GetIncoming/{usrId}",
@@ -32,7 +33,7 @@ namespace SelneRo.Edu.Maui.Services.Data
 
         public async Task<MessageSummary> GetMessageAsync(int messagId, int personId)
         {
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"Comm/GetMessage/{messagId}/{personId}",
@@ -51,7 +52,7 @@ namespace SelneRo.Edu.Maui.Services.Data
 
 
 
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"Comm/GetOutgoing/{usrId}",
@@ -62,7 +63,7 @@ namespace SelneRo.Edu.Maui.Services.Data
 
         public async Task<List<ChatMessageRequest>> GetChatMessagesAsync(string GroupId, string UserId)
         {
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"api/GetChatMessages/{GroupId}/{UserId}",
@@ -75,7 +76,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         {
             string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
             string PrivateGroupSetting = await SecureStorage.Default.GetAsync("PrivateGroupIdSetting");
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"api/GetChatMessages/{PrivateGroupSetting}/{usrId}",
@@ -93,7 +94,7 @@ namespace SelneRo.Edu.Maui.Services.Data
                 string LastmGuidSetting = await SecureStorage.Default.GetAsync("LastMessageGuidSetting");
                 if (string.IsNullOrEmpty(LastmGuidSetting))
                     LastmGuidSetting = Guid.NewGuid().ToString();
-                string serviceAddress = $"https://learning-api.example/";
+                string serviceAddress = ApiServer.Url("https://learning-api.example/");
                 var uriBuilder = new UriBuilder($"{serviceAddress}")
                 {
                     Path = $"Comm/GetRooms/{usrId}/{LastmGuidSetting}",
@@ -115,7 +116,7 @@ namespace SelneRo.Edu.Maui.Services.Data
             string serviceUrl = string.Empty;
             try
             {
-                string serviceAddress = $"https://learning-api.example/";
+                string serviceAddress = ApiServer.Url("https://learning-api.example/");
                 var uriBuilder = new UriBuilder($"{serviceAddress}")
                 {
                     Path = $"Comm/GetConfigUrl",
@@ -135,7 +136,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         {
             try
             {
-                string url = $"https://learning-api.example/" + $"/Comm/InvertRoomStatus/" + guid;
+                string url = ApiServer.Url("https://learning-api.example/") + $"/Comm/InvertRoomStatus/" + guid;
 
                 await _genericRepository.GetAsync<MessageInsertResult>(url);
 
@@ -151,7 +152,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         {
             try
             {
-                string url = $"https://learning-api.example/" + $"/Comm/CreatePrivteRooms/{groupOwnerSetting}/{userIdSetting}";
+                string url = ApiServer.Url("https://learning-api.example/") + $"/Comm/CreatePrivteRooms/{groupOwnerSetting}/{userIdSetting}";
 
                 await _genericRepository.GetAsync<AuthenticationResponse>(url);
 
@@ -165,7 +166,7 @@ namespace SelneRo.Edu.Maui.Services.Data
 
         public async Task<ChatMessageRequest> SetChatMessage(ChatMessageRequest request)
         {
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
 
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {

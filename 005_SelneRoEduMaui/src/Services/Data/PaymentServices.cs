@@ -1,3 +1,4 @@
+using SelneRo.Edu.Maui.Constants;
 using SelneRo.Edu.Maui.Contracts.Repository;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Models;
@@ -15,7 +16,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         {
             try
             {
-                string serviceAddress = $"https://learning-api.example/";
+                string serviceAddress = ApiServer.Url("https://learning-api.example/");
                 var uriBuilder = new UriBuilder($"{serviceAddress}")
                 {
                     Path = $"api/Center/GetActivationModel",
@@ -33,7 +34,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         {
             string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
 
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"api/User/GetPayment/{usrId}",
@@ -44,7 +45,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         {
             string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
 
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"api/User/GetPaymentV2/{usrId}",
@@ -54,7 +55,7 @@ namespace SelneRo.Edu.Maui.Services.Data
 
         public async Task<CodeActivationResponse> TryActivateCode(CodeActivationRequest request)
         {
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"api/Courses/ActivateCode",

@@ -17,7 +17,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         {
             string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
 
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"Summary/GetUser/{usrId}",
@@ -30,7 +30,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         {
             string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
 
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"{ApiConstants.GetUserResult}{usrId}",
@@ -42,7 +42,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         {
             string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
 
-            string serviceAddress = $"https://learning-api.example/";
+            string serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"api/Domain/GetUserLegacy/{usrId}",
@@ -54,7 +54,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         public async Task<FakeTemp> ResetCulture(string selectedCulture)
         {
             string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
-            var serviceAddress = $"https://learning-api.example/";
+            var serviceAddress = ApiServer.Url("https://learning-api.example/");
             var uriBuilder = new UriBuilder($"{serviceAddress}")
             {
                 Path = $"api/User/SetCulutre/{usrId}/{selectedCulture}",

@@ -10,7 +10,7 @@ namespace SelneRo.Edu.Maui.Services.Data;
 
 public class ViewDataServices(IGenericRepository genericRepository) : IViewDataServices
 {
-    const string MasterUrl = "https://api.school-portal.example/";
+    static readonly string MasterUrl = ApiServer.Url("https://api.school-portal.example/");
 
     readonly IGenericRepository _genericRepository = genericRepository;
 
