@@ -32,7 +32,8 @@ sealed class Dispatcher : IDispatcher
         while (DateTime.UtcNow < end && queue.TryTake(out var action, quiet))
         {
             try { action(); }
-            catch (Exception e) { Console.WriteLine($"[error] {Inner(e)}"); }
+            // A device feature with no host part (e.g. the permission prompt) is only named; the app goes on.
+            catch (Exception e) { Console.WriteLine(e.GetType().Name == "NotImplementedInReferenceAssemblyException" ? $"[phone only] {At(e)}" : $"[error] {Inner(e)}"); }
         }
     }
 
@@ -40,9 +41,10 @@ sealed class Dispatcher : IDispatcher
     public static string Inner(Exception e)
     {
         while (e.InnerException != null) e = e.InnerException;
-        var at = e.StackTrace?.Split('\n').FirstOrDefault(l => l.Contains("SelneRo.Edu"))?.Trim();
-        return $"{e.GetType().Name}: {e.Message} {at}";
+        return $"{e.GetType().Name}: {e.Message} {At(e)}";
     }
+
+    static string At(Exception e) => e.StackTrace?.Split('\n').FirstOrDefault(l => l.Contains("SelneRo.Edu"))?.Trim();
 
     sealed class UiContext(Dispatcher dispatcher) : SynchronizationContext
     {

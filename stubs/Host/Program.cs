@@ -12,13 +12,21 @@
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
 using SelneRo.Edu.Maui;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Stubs.Host;
 
 var dispatcher = new SelneRo.Stubs.Host.Dispatcher();
 Phone.Install(dispatcher);
-var mauiApp = MauiProgram.CreateMauiApp(s => s.AddSingleton<INotificationRegistrationService, NotificationRegistration>());
+var mauiApp = MauiProgram.CreateMauiApp(s => s
+    .AddSingleton<INotificationRegistrationService, NotificationRegistration>()
+    // MAUI asks the window's services for the alert view under this key: the host prints the alert and taps "accept".
+    .AddKeyedSingleton<Func<Page, AlertArguments, Task<bool>>>("Microsoft.Maui.Controls.DisplayAlert", (_, _) => (page, alert) =>
+    {
+        Console.WriteLine($"[alert] {alert.Title}: {alert.Message} [{alert.Accept ?? alert.Cancel}]");
+        return Task.FromResult(alert.Accept != null);
+    }));
 var screen = new Screen(mauiApp.Services);
 dispatcher.Dispatch(screen.Start);
 Settle();

@@ -21,10 +21,18 @@ sealed class Screen(IServiceProvider services)
         var context = new MauiContext(services);
         window = (Window)app.CreateWindow(new ActivationState(context));
         // A platform gives the window a handler holding its services; Shell resolves its pages through them.
-        window.Handler = new WindowHandler(context, window);
+        window.Handler = new Handler(context, window);
+        // Its page gets one too: MAUI shows a page's alerts only once the page is on the platform.
+        window.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Window.Page)) Attach(context); };
+        Attach(context);
         // A Shell item's page is made when a platform view shows it: the host makes it when the item becomes current.
         Shell.Current.Navigated += (s, e) => Realize();
         Realize();
+    }
+
+    void Attach(IMauiContext context)
+    {
+        if (window.Page is { Handler: null } page) page.Handler = new Handler(context, page);
     }
 
     static Page Realize()
@@ -42,7 +50,7 @@ sealed class Screen(IServiceProvider services)
         switch (verb)
         {
             case "go":
-                _ = Shell.Current.GoToAsync(rest);
+                Shell.Current.GoToAsync(rest).ContinueWith(t => Console.WriteLine($"[error] {Dispatcher.Inner(t.Exception)}"), TaskContinuationOptions.OnlyOnFaulted);
                 break;
             case "type":
                 var (name, text) = Split(rest);
@@ -117,10 +125,15 @@ sealed class Screen(IServiceProvider services)
         }
     }
 
-    sealed class WindowHandler(IMauiContext context, IElement window) : IElementHandler
+    sealed class Handler(IMauiContext context, IElement element) : IViewHandler
     {
         public IMauiContext MauiContext => context;
-        public IElement VirtualView => window;
+        public IElement VirtualView => element;
+        IView IViewHandler.VirtualView => element as IView;
+        public bool HasContainer { get; set; }
+        public object ContainerView => null;
+        public Size GetDesiredSize(double widthConstraint, double heightConstraint) => Size.Zero;
+        public void PlatformArrange(Rect frame) { }
         public object PlatformView => null;
         public void SetMauiContext(IMauiContext mauiContext) { }
         public void SetVirtualView(IElement view) { }
