@@ -32,19 +32,18 @@ sealed class Dispatcher : IDispatcher
         while (DateTime.UtcNow < end && queue.TryTake(out var action, quiet))
         {
             try { action(); }
-            // A device feature with no host part (e.g. the permission prompt) is only named; the app goes on.
-            catch (Exception e) { Console.WriteLine(e.GetType().Name == "NotImplementedInReferenceAssemblyException" ? $"[phone only] {At(e)}" : $"[error] {Inner(e)}"); }
+            catch (Exception e) { Console.WriteLine(Report(e)); }
         }
     }
 
-    /// <summary>The innermost exception's type and message, and where it came from in the app.</summary>
-    public static string Inner(Exception e)
+    /// <summary>The innermost exception's type and message, and where it came from in the app. A device feature with
+    /// no host part (e.g. the permission prompt) is only named "[phone only]"; the app goes on.</summary>
+    public static string Report(Exception e)
     {
         while (e.InnerException != null) e = e.InnerException;
-        return $"{e.GetType().Name}: {e.Message} {At(e)}";
+        var at = e.StackTrace?.Split('\n').FirstOrDefault(l => l.Contains("SelneRo.Edu"))?.Trim();
+        return e.GetType().Name == "NotImplementedInReferenceAssemblyException" ? $"[phone only] {at}" : $"[error] {e.GetType().Name}: {e.Message} {at}";
     }
-
-    static string At(Exception e) => e.StackTrace?.Split('\n').FirstOrDefault(l => l.Contains("SelneRo.Edu"))?.Trim();
 
     sealed class UiContext(Dispatcher dispatcher) : SynchronizationContext
     {

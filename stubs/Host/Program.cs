@@ -42,7 +42,7 @@ while ((line = Console.ReadLine()) != null)
     dispatcher.Dispatch(() =>
     {
         try { screen.Do(line); }
-        catch (Exception e) { Console.WriteLine($"[error] {SelneRo.Stubs.Host.Dispatcher.Inner(e)}"); }
+        catch (Exception e) { Console.WriteLine(SelneRo.Stubs.Host.Dispatcher.Report(e)); }
     });
     Settle();
     if (line != "show") dispatcher.Dispatch(screen.Print);

@@ -50,7 +50,7 @@ sealed class Screen(IServiceProvider services)
         switch (verb)
         {
             case "go":
-                Shell.Current.GoToAsync(rest).ContinueWith(t => Console.WriteLine($"[error] {Dispatcher.Inner(t.Exception)}"), TaskContinuationOptions.OnlyOnFaulted);
+                Shell.Current.GoToAsync(rest).ContinueWith(t => Console.WriteLine(Dispatcher.Report(t.Exception)), TaskContinuationOptions.OnlyOnFaulted);
                 break;
             case "type":
                 var (name, text) = Split(rest);
