@@ -1,3 +1,4 @@
+using Plugin.Maui.ScreenSecurity;
 using SelneRo.Edu.Maui.Contracts.Repository;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Contracts.Services.General;
@@ -31,6 +32,7 @@ public static class MauiProgram
         services.AddSingleton<IPersonDataService, PersonDataService>();
         services.AddSingleton<IConnectionService, ConnectionService>();
         services.AddSingleton<IDialogService, DialogService>();
+        services.AddSingleton(ScreenSecurity.Default);
 
         // Shell resolves each routed page, and the page's constructor its view model.
         foreach (var type in typeof(MauiProgram).Assembly.GetTypes())

@@ -113,3 +113,9 @@ sealed class NotificationRegistration : INotificationRegistrationService
     public Task DeregisterDeviceAsync() { Tags = []; return Task.CompletedTask; }
     public Task RegisterDeviceAsync(params string[] tags) { Tags = tags; return Task.CompletedTask; }
 }
+
+/// <summary>The screen's orientation: the host prints what the app sets.</summary>
+sealed class DeviceOrientation : SelneRo.Edu.Maui.IDeviceOrientationService
+{
+    public void SetDeviceOrientation(DisplayOrientation displayOrientation) => Console.WriteLine($"[orientation] {displayOrientation}");
+}

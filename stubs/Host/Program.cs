@@ -21,6 +21,7 @@ var dispatcher = new SelneRo.Stubs.Host.Dispatcher();
 Phone.Install(dispatcher);
 var mauiApp = MauiProgram.CreateMauiApp(s => s
     .AddSingleton<INotificationRegistrationService, NotificationRegistration>()
+    .AddSingleton<IDeviceOrientationService, DeviceOrientation>()
     // MAUI asks the window's services for the alert view under this key: the host prints the alert and taps "accept".
     .AddKeyedSingleton<Func<Page, AlertArguments, Task<bool>>>("Microsoft.Maui.Controls.DisplayAlert", (_, _) => (page, alert) =>
     {
