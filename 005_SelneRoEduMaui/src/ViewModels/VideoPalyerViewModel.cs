@@ -37,7 +37,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 				try
 				{
 					var url = App.CurrentVideo.VideoUrl;
-					var youtube = new YoutubeClient();
+					var youtube = Constants.ApiServer.Youtube();
 					var video = await youtube.Videos.GetAsync(url);
 					var title = video.Title;
 					var author = video.Author.ChannelTitle;

@@ -65,7 +65,7 @@ public partial class CourseDetailsView : ContentPage
 
     async Task<Uri?> CreateMediaStream(string VideoId)
     {
-        var youtube = new YoutubeClient();
+        var youtube = SelneRo.Edu.Maui.Constants.ApiServer.Youtube();
         // Get media stream infos
         var streamManifest = await youtube.Videos.Streams.GetManifestAsync(VideoId);
 

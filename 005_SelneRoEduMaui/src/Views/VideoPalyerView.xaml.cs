@@ -56,7 +56,7 @@ public partial class VideoPalyerView : ContentPage
     }
     private async Task<Uri> CreateMediaStream(string VideoId)
     {
-        var youtube = new YoutubeClient();
+        var youtube = SelneRo.Edu.Maui.Constants.ApiServer.Youtube();
         var streamManifest = await youtube.Videos.Streams.GetManifestAsync(VideoId);
         var streamInfo = streamManifest.GetMuxedStreams().GetWithHighestVideoQuality();
 
