@@ -96,7 +96,6 @@ sealed class Screen(IServiceProvider services)
         for (var e = element as Element; e != null; e = e.Parent)
             if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
             {
-                if (tap.Command?.CanExecute(tap.CommandParameter) == true) tap.Command.Execute(tap.CommandParameter);
                 typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(tap, [view, null]);
                 return;
             }

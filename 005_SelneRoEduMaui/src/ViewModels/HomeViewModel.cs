@@ -208,6 +208,7 @@ public partial class HomeViewModel : ObservableObject
 
 
             StudenList = new();
+            ClassStudenList = new();
             foreach (var item in res.Childrens)
             {
                 try
@@ -232,6 +233,9 @@ public partial class HomeViewModel : ObservableObject
                     }
 
                     StudenList.Add(item);
+
+                    foreach (var course in (await _viewDataServices.GetStudentCourses(item.WebUserId)).Courses)
+                        ClassStudenList.Add(course);
                 }
                 catch (Exception err)
                 {
