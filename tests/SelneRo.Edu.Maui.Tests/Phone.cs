@@ -28,6 +28,10 @@ static class Phone
         return output.Result;
     }
 
+    /// <summary>The page line ("== route | page | title") that the host printed after each run of this command.</summary>
+    public static string[] PagesAfter(string output, string command) =>
+        output.Split("\n> " + command + "\n").Skip(1).Select(part => part.Split('\n').First(l => l.StartsWith("== "))).ToArray();
+
     static string StartServer()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);

@@ -110,9 +110,9 @@ public partial class LoginViewModel(IAuthenticationService authenticationService
     }
 
     [RelayCommand]
-    void Register()
+    async Task Register()
     {
-
+        await Microsoft.Maui.Controls.Shell.Current.GoToAsync(nameof(Views.RegistrationView));
     }
 
 

@@ -2,8 +2,9 @@ namespace SelneRo.Edu.Maui.Views;
 
 public partial class RegistrationView : ContentPage
 {
-    public RegistrationView()
+    public RegistrationView(ViewModels.RegistrationViewModel viewModel)
     {
         InitializeComponent();
+        BindingContext = viewModel;
     }
 }
