@@ -2,7 +2,7 @@
 // would (MauiProgram.CreateMauiApp, then the App's window), then reads one command a line from standard input and
 // prints what the app shows. Commands:
 //   go <route>                 Shell navigation (GoToAsync), e.g. "go //HomeView/MessagesView" or "go .."
-//   type <name> <text>         types into the entry with that x:Name, placeholder or bound property
+//   type <name> <text>         types into the entry with that x:Name, placeholder or bound property, or picks that item
 //   tap <text>                 taps the button, label or list item showing that text (or the element of that x:Name)
 //   run <Command> [parameter]  runs a command of the current page's view model
 //   push <title>|<message>     delivers a push notification action

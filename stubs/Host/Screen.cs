@@ -54,9 +54,10 @@ sealed class Screen(IServiceProvider services)
                 break;
             case "type":
                 var (name, text) = Split(rest);
-                var input = Elements(Current).OfType<InputView>().FirstOrDefault(e => Names(e).Contains(name))
+                var input = Elements(Current).FirstOrDefault(e => e is InputView or Picker && Names(e).Contains(name))
                     ?? throw new ArgumentException($"no entry '{name}' on this page");
-                input.Text = text;
+                if (input is Picker picker) picker.SelectedIndex = picker.Items.IndexOf(text);
+                else ((InputView)input).Text = text;
                 break;
             case "tap":
                 Tap(rest);
@@ -116,7 +117,7 @@ sealed class Screen(IServiceProvider services)
                 case Button b when b.IsVisible && !string.IsNullOrEmpty(b.Text): Console.WriteLine($"  [{b.Text}]"); break;
                 case InputView i when i.IsVisible: Console.WriteLine($"  {Names(i).FirstOrDefault() ?? "entry"}: {i.Text}"); break;
                 case Label l when l.IsVisible && Text(l) is { Length: > 0 } t: Console.WriteLine($"  {t}"); break;
-                case Picker p when p.IsVisible: Console.WriteLine($"  {Names(p).FirstOrDefault() ?? "picker"}: {p.SelectedItem} of {string.Join(", ", p.ItemsSource?.Cast<object>() ?? [])}"); break;
+                case Picker p when p.IsVisible: Console.WriteLine($"  {Names(p).FirstOrDefault() ?? "picker"}: {(p.SelectedIndex >= 0 ? p.Items[p.SelectedIndex] : "")} of {string.Join(", ", p.Items)}"); break;
             }
             if (e is ItemsView or ListView && ((View)e).IsVisible)
                 foreach (var item in Items(e))

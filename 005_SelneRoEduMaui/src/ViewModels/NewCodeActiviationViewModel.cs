@@ -1,5 +1,6 @@
 using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
 using SelneRo.Edu.Maui.Contracts.Services.Data;
 using SelneRo.Edu.Maui.Contracts.Services.General;
 using SelneRo.Edu.Maui.Models;
@@ -25,6 +26,10 @@ namespace SelneRo.Edu.Maui.ViewModels
 
         [ObservableProperty]
         private bool isBusy;
+
+        /// <summary>The subscription code the user types.</summary>
+        [ObservableProperty]
+        private string password;
         public NewCodeActiviationViewModel(IPaymentServices paymentServices)
         {
             _paymentServices = paymentServices;
@@ -68,6 +73,34 @@ namespace SelneRo.Edu.Maui.ViewModels
         public void SetCourseSelection(LookupItem course)
         {
             SelectedCourse = course;
+        }
+
+        /// <summary>
+        /// Activates the typed code for the chosen course on the user's account and shows the server's answer.
+        /// </summary>
+        [RelayCommand]
+        async Task CodeActiveate()
+        {
+            if (string.IsNullOrEmpty(Password) || SelectedCourse == null || SelectedCourse.ID == 0)
+            {
+                await Application.Current.MainPage.DisplayAlert("رمز الاشتراك", "الرجاء اختيار الدورة وادخال رمز الاشتراك", "OK");
+                return;
+            }
+            IsBusy = true;
+            try
+            {
+                var response = await _paymentServices.TryActivateCode(new CodeActivationRequest
+                {
+                    Code = Password,
+                    CourseId = SelectedCourse.GuidID,
+                    StudentId = await SecureStorage.Default.GetAsync("UserIdSetting")
+                });
+                await Application.Current.MainPage.DisplayAlert("رمز الاشتراك", response.CodeActivationMessage, "OK");
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
         public void InitializeAsync()
