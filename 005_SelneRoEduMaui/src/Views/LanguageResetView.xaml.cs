@@ -2,8 +2,9 @@ namespace SelneRo.Edu.Maui.Views;
 
 public partial class LanguageResetView : ContentPage
 {
-	public LanguageResetView()
+	public LanguageResetView(ViewModels.LanguageViewModel viewModel)
 	{
 		InitializeComponent();
+		BindingContext = viewModel;
 	}
 }

@@ -1,4 +1,5 @@
 using SelneRo.Edu.Maui.Models;
+using SelneRo.Edu.Maui.Models.Legacy;
 
 namespace SelneRo.Edu.Maui.Contracts.Services.Data;
 
@@ -10,4 +11,5 @@ public interface IPersonDataService
     Task<Person> GetPersonAsync();
     Task<Person> GetPersonSummaryAsync();
     Task<Person> GetParentSummaryAsync();
+    Task<FakeTemp> ResetCulture(string selectedCulture);
 }
