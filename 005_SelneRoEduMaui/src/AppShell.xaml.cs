@@ -17,6 +17,7 @@ namespace SelneRo.Edu.Maui
             Routing.RegisterRoute("//HomeView/CourseDetailsView", typeof(CourseDetailsView));
             Routing.RegisterRoute(nameof(TeacherDetailsView), typeof(TeacherDetailsView));
             Routing.RegisterRoute(nameof(LanguageView), typeof(LanguageView));
+            Routing.RegisterRoute(nameof(SettingsView), typeof(SettingsView));
             Routing.RegisterRoute(nameof(NewCodeActiviationView), typeof(NewCodeActiviationView));
             Routing.RegisterRoute(nameof(VideoPalyerView), typeof(VideoPalyerView));
             Routing.RegisterRoute(nameof(AboutAppView), typeof(AboutAppView));

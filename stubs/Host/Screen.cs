@@ -14,25 +14,28 @@ namespace SelneRo.Stubs.Host;
 sealed class Screen(IServiceProvider services)
 {
     Window window;
+    MauiContext context;
 
     public void Start()
     {
         var app = services.GetRequiredService<IApplication>();
-        var context = new MauiContext(services);
+        context = new MauiContext(services);
         window = (Window)app.CreateWindow(new ActivationState(context));
         // A platform gives the window a handler holding its services; Shell resolves its pages through them.
         window.Handler = new Handler(context, window);
         // Its page gets one too: MAUI shows a page's alerts only once the page is on the platform.
-        window.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Window.Page)) Attach(context); };
-        Attach(context);
+        window.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Window.Page)) Attach(); };
+        Attach();
         // A Shell item's page is made when a platform view shows it: the host makes it when the item becomes current.
         Shell.Current.Navigated += (s, e) => Realize();
         Realize();
     }
 
-    void Attach(IMauiContext context)
+    /// <summary>The window's page and the page shown get handlers, as a platform puts them on screen.</summary>
+    void Attach()
     {
-        if (window.Page is { Handler: null } page) page.Handler = new Handler(context, page);
+        foreach (var page in new[] { window.Page, Current })
+            if (page is { Handler: null }) page.Handler = new Handler(context, page);
     }
 
     static Page Realize()
@@ -46,6 +49,7 @@ sealed class Screen(IServiceProvider services)
 
     public void Do(string line)
     {
+        Attach();
         var (verb, rest) = Split(line);
         switch (verb)
         {
