@@ -99,15 +99,19 @@ sealed class Screen(IServiceProvider services)
         var element = Elements(Current).FirstOrDefault(e => Names(e).Contains(text) || (e is Button or Label && Texts(e).Contains(text)));
         if (element is Button button) { ((IButtonController)button).SendClicked(); return; }
         for (var e = element as Element; e != null; e = e.Parent)
-            if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
-            {
-                typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(tap, [view, null]);
-                return;
-            }
-        var (list, item) = Items(Current).Where(i => Texts(i.View).Contains(text)).Select(i => (i.List, i.Item)).FirstOrDefault();
+            if (SendTapped(e)) return;
+        var (list, item, row) = Items(Current).FirstOrDefault(i => Texts(i.View).Contains(text));
+        if (Elements(row).Any(SendTapped)) return;
         if (list is SelectableItemsView selectable) { selectable.SelectedItem = item; return; }
         if (list is ListView listView) { listView.SelectedItem = item; return; }
         throw new ArgumentException($"nothing showing '{text}' on this page");
+    }
+
+    static bool SendTapped(Element e)
+    {
+        if (e is not View view || view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is not { } tap) return false;
+        typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(tap, [view, null]);
+        return true;
     }
 
     public void Print()

@@ -364,7 +364,7 @@ public partial class HomeViewModel : ObservableObject
 
     public async Task TeacherDetails()
     {
-
+        await Shell.Current.GoToAsync($"//{nameof(HomeView)}/{nameof(TeacherDetailsView)}");
     }
     #endregion
 
