@@ -32,6 +32,10 @@ static class Phone
     public static string[] PagesAfter(string output, string command) =>
         output.Split("\n> " + command + "\n").Skip(1).Select(part => part.Split('\n').First(l => l.StartsWith("== "))).ToArray();
 
+    /// <summary>What the host printed after each run of this command, up to the next command.</summary>
+    public static string[] Screens(string output, string command) =>
+        output.Split("\n> " + command + "\n").Skip(1).Select(part => part.Split("\n> ")[0].TrimEnd() + "\n").ToArray();
+
     static string StartServer()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
