@@ -3,7 +3,7 @@ using SelneRo.Edu.Maui.ViewModels;
 namespace SelneRo.Edu.Maui.Views;
 
 /// <summary>
-/// The messages that the student's teachers sent, as the student details load them.
+/// The messages that the chosen student's teachers sent, as the student details load them.
 /// </summary>
 public partial class StudentTeachersMessagesView : ContentPage
 {
@@ -17,6 +17,9 @@ public partial class StudentTeachersMessagesView : ContentPage
     protected override async void OnNavigatedTo(NavigatedToEventArgs args)
     {
         base.OnNavigatedTo(args);
+        // Home opens this page only when the account has children; without a chosen child, the first one's.
+        if (string.IsNullOrEmpty(App.SelectedStudentId))
+            App.SelectedStudentId = App.CurrentStudentsList.First().WebUserId;
         await vm.InitializeThisAsync();
     }
 }
