@@ -57,9 +57,11 @@ sealed class Screen(IServiceProvider services)
                 Shell.Current.GoToAsync(rest).ContinueWith(t => Console.WriteLine(Dispatcher.Report(t.Exception)), TaskContinuationOptions.OnlyOnFaulted);
                 break;
             case "type":
-                var (name, text) = Split(rest);
-                var input = Elements(Current).FirstOrDefault(e => e is InputView or Picker && Names(e).Contains(name))
-                    ?? throw new ArgumentException($"no entry '{name}' on this page");
+                // The entry's name may hold spaces (a placeholder); the text follows it.
+                var (input, name) = Elements(Current).Where(e => e is InputView or Picker)
+                    .Select(e => (e, Names(e).FirstOrDefault(n => (rest + " ").StartsWith(n + " ")))).FirstOrDefault(p => p.Item2 != null);
+                if (input == null) throw new ArgumentException($"no entry '{Split(rest).Item1}' on this page");
+                var text = rest[name.Length..].Trim();
                 if (input is Picker picker) picker.SelectedIndex = picker.Items.IndexOf(text);
                 else ((InputView)input).Text = text;
                 break;

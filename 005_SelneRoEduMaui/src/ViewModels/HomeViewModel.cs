@@ -175,6 +175,7 @@ public partial class HomeViewModel : ObservableObject
             CurrentUserImage = res.ImgUrl ?? "person_icon.png";
 
             UiUserName = res.Name;
+            App.CurrentUserName = res.Name;
 
             App.UserCheckResutl.EducationCenterResult = res.EducationCenterResult;
             App.CureentUser.EducationCenterResult = res.EducationCenterResult;
