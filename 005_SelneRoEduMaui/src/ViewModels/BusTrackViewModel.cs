@@ -267,7 +267,7 @@ public partial class BusTrackViewModel : ObservableObject
     public ICommand OpenChatPageCommand => new Command(async () =>
     {
         IsBusy = true;
-        await Shell.Current.GoToAsync($"AppChatView");
+        await Shell.Current.GoToAsync($"ChatView");
         IsBusy = false;
     });
 
