@@ -83,6 +83,13 @@ sealed class Screen(IServiceProvider services)
             case "show":
                 Print();
                 break;
+            case "scan":
+                // The camera sees a QR code holding this text: drawn by ZXing.Net, handed over as a grey RGB frame.
+                var camera = Elements(Current).OfType<ZXing.Net.Maui.Controls.CameraBarcodeReaderView>().FirstOrDefault()
+                    ?? throw new ArgumentException("no camera on this page");
+                var code = new ZXing.BarcodeWriterPixelData { Format = ZXing.BarcodeFormat.QR_CODE, Options = new() { Width = 200, Height = 200 } }.Write(rest);
+                camera.DecodeFrame(Enumerable.Range(0, code.Width * code.Height * 3).Select(i => code.Pixels[i / 3 * 4]).ToArray(), code.Width, code.Height);
+                break;
             default:
                 throw new ArgumentException($"unknown command '{verb}'");
         }
@@ -98,8 +105,9 @@ sealed class Screen(IServiceProvider services)
 
     void Tap(string text)
     {
-        var element = Elements(Current).FirstOrDefault(e => Names(e).Contains(text) || (e is Button or Label && Texts(e).Contains(text)));
-        if (element is Button button) { ((IButtonController)button).SendClicked(); return; }
+        var element = Elements(Current).FirstOrDefault(e => Names(e).Contains(text) || (e is Button or Label && Texts(e).Contains(text))
+            || (e is ImageButton { Source: FileImageSource f } && f.File == text));
+        if (element is IButtonController button) { button.SendClicked(); return; }
         for (var e = element as Element; e != null; e = e.Parent)
             if (SendTapped(e)) return;
         var (list, item, row) = Items(Current).FirstOrDefault(i => Texts(i.View).Contains(text));
