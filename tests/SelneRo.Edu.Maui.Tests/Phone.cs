@@ -30,7 +30,7 @@ static class Phone
 
     /// <summary>The page line ("== route | page | title") that the host printed after each run of this command.</summary>
     public static string[] PagesAfter(string output, string command) =>
-        output.Split("\n> " + command + "\n").Skip(1).Select(part => part.Split('\n').First(l => l.StartsWith("== "))).ToArray();
+        Screens(output, command).Select(screen => screen.Split('\n').First(l => l.StartsWith("== "))).ToArray();
 
     /// <summary>What the host printed after each run of this command, up to the next command.</summary>
     public static string[] Screens(string output, string command) =>
