@@ -54,7 +54,7 @@ public static class BindingsExample
 		// 003: deep link, controller with its destination listener, graph inflation.
 		new NavDeepLinkBuilder (context).SetGraph (destinationId).SetDestination (destinationId, new Bundle ()).CreatePendingIntent ();
 		var controller = new NavHostController (context);
-		controller.DestinationChanged += (sender, e) => JniCallLog.Calls.Add (new JniCall ("managed", "DestinationChanged", "", new object? [] { sender }));
+		controller.DestinationChanged += (sender, e) => JniCallLog.Calls.Add (new JniCall ("managed", "DestinationChanged", "", new object? [] { sender, e.Controller, e.Destination, e.Arguments }));
 		controller.Navigate (destinationId, null, options);
 		// The Java controller calls back the listener it was given; here the example plays that part.
 		var listener = (NavController.IOnDestinationChangedListener) JniCallLog.Calls.Last (c => c.Name == "addOnDestinationChangedListener").Args [0]!;

@@ -2291,10 +2291,19 @@ namespace AndroidX.Navigation
 			}
 
 			NavController controller;
+			public NavController Controller {
+				get { return controller; }
+			}
 
 			NavDestination destination;
+			public NavDestination Destination {
+				get { return destination; }
+			}
 
 			global::Android.OS.Bundle? arguments;
+			public global::Android.OS.Bundle? Arguments {
+				get { return arguments; }
+			}
 		}
 
 		/// <summary>
