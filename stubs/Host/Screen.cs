@@ -27,7 +27,7 @@ sealed class Screen(IServiceProvider services)
         window.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Window.Page)) Attach(); };
         Attach();
         // A Shell item's page is made when a platform view shows it: the host makes it when the item becomes current.
-        Shell.Current.Navigated += (s, e) => Realize();
+        Shell.Current.Navigated += (s, e) => { Realize(); Attach(); };
         Realize();
     }
 

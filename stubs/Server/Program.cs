@@ -81,11 +81,11 @@ sealed class Api
             var u = FindUser(c["user"].Replace("Google:", ""));
             return new JsonObject { ["Id"] = 0, ["Token"] = null, ["Code"] = u?["Id"]?.DeepClone(), ["IsExists"] = u != null };
         });
-        Get("api/authenticate/{user}/{password}", c => LogIn(FindUser(c["user"]), c["password"]));
-        Get("api/authenticateDevice/{user}/{password}/{device}", c =>
+        Post("api/authenticate", c => LogIn(FindUser(Store.Text(c.Body["UserName"])), Store.Text(c.Body["Password"])));
+        Post("api/authenticateDevice/{device}", c =>
         {
-            var u = FindUser(c["user"]);
-            var r = LogIn(u, c["password"]);
+            var u = FindUser(Store.Text(c.Body["UserName"]));
+            var r = LogIn(u, Store.Text(c.Body["Password"]));
             if ((bool)r["IsAuthenticated"]) u["DeviceTokenId"] = c["device"];
             return r;
         });
@@ -94,12 +94,12 @@ sealed class Api
             var u = store.First("users", "QrCode", c["code"]);
             return LogIn(u, Store.Text(u?["Password"]));
         });
-        Get("api/ResetAuthentication/{user}/{password}", c =>
+        Post("api/ResetAuthentication", c =>
         {
-            var u = FindUser(c["user"]);
+            var u = FindUser(Store.Text(c.Body["UserName"]));
             if (u == null) return Fail("Unknown user name.");
-            u["Password"] = c["password"];
-            var r = LogIn(u, c["password"]);
+            u["Password"] = c.Body["Password"]?.DeepClone();
+            var r = LogIn(u, Store.Text(c.Body["Password"]));
             r["EnforcePasswordChange"] = false;
             return r;
         });

@@ -40,7 +40,7 @@ public class MessageTests
     {
         var output = Phone.Run(Phone.LogIn("teacher1"), ["tap Grade 5 - A", "show", "tap نشاط الصف"]);
 
-        Assert.EndsWith("  Mathematics\n  01/10/2027\n  Fractions test\n", Phone.Screens(output, "show")[^1]);
+        Assert.EndsWith("  Science project review\n  Mathematics\n  01/10/2027\n  Fractions test\n", Phone.Screens(output, "show")[^1]);
         Assert.Contains("  A visit to the science museum.\n  01/05/2027\n  Museum visit\n", Phone.Screens(output, "tap نشاط الصف")[0]);
     }
 }

@@ -18,9 +18,12 @@ static class Phone
     public static string[] LogIn(string user) => [$"type usernameEntry {user}", $"type passwordEntry {user}-pass", "tap تسجيل الدخول", "show"];
 
     /// <summary>Everything the host printed for these commands, one script run from the start.</summary>
-    public static string Run(params IEnumerable<string>[] commands)
+    public static string Run(params IEnumerable<string>[] commands) => RunAt(Server.Value, commands);
+
+    /// <summary>The same against another server address, e.g. one where nothing listens.</summary>
+    public static string RunAt(string apiUrl, params IEnumerable<string>[] commands)
     {
-        var host = Start("Host", "Host", Server.Value);
+        var host = Start("Host", "Host", apiUrl);
         host.StandardInput.Write(string.Join('\n', commands.SelectMany(c => c)) + "\n");
         host.StandardInput.Close();
         var output = host.StandardOutput.ReadToEndAsync();
@@ -60,6 +63,7 @@ static class Phone
         info.ArgumentList.Add(Path.Combine(Root, "stubs", project, "bin", Configuration, "net10.0", assembly + ".dll"));
         args.ToList().ForEach(info.ArgumentList.Add);
         if (apiUrl != null) info.Environment["SELNERO_API_URL"] = apiUrl;
+        info.Environment["TZ"] = "UTC";
         return Process.Start(info)!;
     }
 

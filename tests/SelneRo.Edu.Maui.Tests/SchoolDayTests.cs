@@ -20,7 +20,7 @@ public class SchoolDayTests
         var output = Phone.Run(Phone.LogIn("student1"), ["tap الجدول", "show", "tap جدول الامتحانات"]);
 
         Assert.EndsWith("  Sunday\n  Grade 5 - A\n  Mathematics(08:00)\n  Nabil Saleh\n  Grade 5 - A\n  Science(09:00)\n  Rana Aziz\n", Phone.Screens(output, "show")[^1]);
-        Assert.EndsWith("  January\n  Mathematics\n  01/10/2027\n  Grade 5 - A\n  Fractions test\n", Phone.Screens(output, "tap جدول الامتحانات")[0]);
+        Assert.EndsWith("  Science project review\n  January\n  Mathematics\n  01/10/2027\n  Grade 5 - A\n  Fractions test\n", Phone.Screens(output, "tap جدول الامتحانات")[0]);
     }
 
     [Fact]

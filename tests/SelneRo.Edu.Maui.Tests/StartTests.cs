@@ -25,6 +25,15 @@ public class StartTests
     }
 
     [Fact]
+    public void ALogInThatCannotReachTheServerSaysWhy()
+    {
+        var output = Phone.RunAt("http://127.0.0.1:9/", Phone.LogIn("parent1"));
+
+        Assert.Contains("[alert] Error logging you in: ", output);
+        Assert.Contains("== //loading/LoginView | LoginView | Login", Phone.Screens(output, "show")[0]);
+    }
+
+    [Fact]
     public void RegisteringATakenNameIsRefusedAndAFreeOneCanLogIn()
     {
         var name = "parent" + Guid.NewGuid().ToString("N")[..8];

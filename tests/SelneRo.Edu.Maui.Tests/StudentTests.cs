@@ -33,6 +33,19 @@ public class StudentTests
     }
 
     [Fact]
+    public void AHomeWithoutSchoolDataListsTheChildrenAndAChildWithNothingYetEmptiesEachList()
+    {
+        var output = Phone.Run(Phone.LogIn("parent2"), ["tap المدرسون", "tap Sara Mansour", "go //HomeView", "tap الدرجات", "tap Sara Mansour",
+            "go //HomeView", "tap الجدول", "tap Sara Mansour"]);
+
+        Assert.Contains("  - Sara Mansour · ", Phone.Screens(output, "show")[0]);
+        var sara = Phone.Screens(output, "tap Sara Mansour");
+        Assert.EndsWith("  - Sara Mansour\n  لا توجد عناصر للعرض\n", sara[0]);
+        Assert.EndsWith("  - Sara Mansour\n  Sara Mansour\n", sara[1]);
+        Assert.EndsWith("  [جدول الامتحانات]\n  لا توجد عناصر للعرض\n", sara[2]);
+    }
+
+    [Fact]
     public void AnAccountWithoutChildrenIsToldSoInsteadOfGrades()
     {
         var output = Phone.Run(Phone.LogIn("teacher1"), ["tap الدرجات"]);

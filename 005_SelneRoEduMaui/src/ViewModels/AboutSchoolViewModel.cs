@@ -65,7 +65,8 @@ public partial class AboutSchoolViewModel : ObservableObject
             {
                 if (await SecureStorage.Default.GetAsync("UserIdSetting") == null)
                 {
-                    await Shell.Current.GoToAsync(nameof(SelneRo.Edu.Maui.Views.LoginView));
+                    await Application.Current!.Dispatcher.DispatchAsync(() => Shell.Current.GoToAsync(nameof(SelneRo.Edu.Maui.Views.LoginView)));
+                    return;
                 }
             }
             catch (Exception)
@@ -93,6 +94,6 @@ public partial class AboutSchoolViewModel : ObservableObject
             {
             }
         });
-        IsBusy = false;
+        ts.ContinueWith(_ => Application.Current!.Dispatcher.Dispatch(() => IsBusy = false));
     }
 }

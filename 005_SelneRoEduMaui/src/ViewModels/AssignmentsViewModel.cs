@@ -67,9 +67,8 @@ namespace SelneRo.Edu.Maui.ViewModels
                     // Prefixes the subject with the day name when one is given.
                     if (!string.IsNullOrEmpty(it.DayName)) it.Subject = $"واجب يوم {it.DayName} - {it.Subject}";
 
-                    // Long date ("D"), then ", ", then short time. .DateTime drops the offset, and
-                    // ToLocalTime treats that unspecified-kind value as UTC.
-                    it.HwDateText = it.AssignmentDate.DateTime.ToLocalTime().ToString("D") + " , " + it.AssignmentDate.DateTime.ToLocalTime().AddSeconds(-it.AssignmentDate.Second).ToShortTimeString();
+                    // Long date ("D"), then ", ", then short time, in the device's time zone.
+                    it.HwDateText = it.AssignmentDate.LocalDateTime.ToString("D") + " , " + it.AssignmentDate.LocalDateTime.AddSeconds(-it.AssignmentDate.Second).ToShortTimeString();
                     // Hw is never left null, so the Trim below cannot throw.
                     it.Hw = it.Hw == null ? string.Empty : it.Hw;
                     it.Hw = it.Hw.Trim();
@@ -132,7 +131,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                             if (!string.IsNullOrEmpty(it.DayName)) it.Subject = $"واجب يوم {it.DayName} - {it.Subject}";
                             if (it.AssignmentDate != null)
                             {
-                                it.HwDateText = it.AssignmentDate.DateTime.ToLocalTime().ToString("D") + " , " + it.AssignmentDate.DateTime.ToLocalTime().AddSeconds(-it.AssignmentDate.Second).ToShortTimeString();
+                                it.HwDateText = it.AssignmentDate.LocalDateTime.ToString("D") + " , " + it.AssignmentDate.LocalDateTime.AddSeconds(-it.AssignmentDate.Second).ToShortTimeString();
                                 it.Hw = it.Hw == null ? string.Empty : it.Hw;
                                 it.Hw = it.Hw.Trim();
                                 it.ClassNameVisibility = !string.IsNullOrWhiteSpace(it.ClassName);
@@ -184,8 +183,8 @@ namespace SelneRo.Edu.Maui.ViewModels
                     SelectedName = slectedStudent.Name;
                     ImgUrl = slectedStudent.ImgUrl;
                 }
-                // This fetch is not awaited. The method returns, and clears IsBusy below, before
-                // the new homework arrives.
+                // This fetch is not awaited. IsBusy is cleared once it ends; a failure empties the
+                // list and is shown.
                 Task.Run(async () =>
                 {
                     var hwList = await _viewDataServices.GetStudentHomework(slectedStudent.WebUserId);
@@ -197,7 +196,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                             if (!string.IsNullOrEmpty(it.DayName)) it.Subject = $"واجب يوم {it.DayName} - {it.Subject}";
                             if (it.AssignmentDate != null)
                             {
-                                it.HwDateText = it.AssignmentDate.DateTime.ToLocalTime().ToString("D") + " , " + it.AssignmentDate.DateTime.ToLocalTime().AddSeconds(-it.AssignmentDate.Second).ToShortTimeString();
+                                it.HwDateText = it.AssignmentDate.LocalDateTime.ToString("D") + " , " + it.AssignmentDate.LocalDateTime.AddSeconds(-it.AssignmentDate.Second).ToShortTimeString();
                                 it.Hw = it.Hw == null ? string.Empty : it.Hw;
                                 it.Hw = it.Hw.Trim();
                                 it.ClassNameVisibility = !string.IsNullOrWhiteSpace(it.ClassName);
@@ -211,7 +210,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                     try
                     {
                         string lastId = await SecureStorage.Default.GetAsync("LastAssignmentIdSetting");
-                        if (StudentHomeWorks.Any())
+                        if (hwList.Any())
                         {
                             if (int.TryParse(lastId, out int lastRead))
                             {
@@ -223,14 +222,20 @@ namespace SelneRo.Edu.Maui.ViewModels
                     catch (Exception e)
                     { }
                 }
-                );
+                ).ContinueWith(t => App.Current.Dispatcher.Dispatch(async () =>
+                {
+                    IsBusy = false;
+                    if (t.IsFaulted)
+                    {
+                        StudentHomeWorks.Clear();
+                        await _dialogService.ShowAlertAsync(t.Exception.GetBaseException().Message, "Error", "OK");
+                    }
+                }));
             }
             catch (Exception e)
             {
-                isBusy = false;
+                IsBusy = false;
             }
-            App.Current.Dispatcher.Dispatch(() => { IsBusy = false; });
-            IsBusy = false;
         }
 
         public async void GoToAssigmentsDetails(StHomework selected)

@@ -221,7 +221,8 @@ public partial class BusTrackViewModel : ObservableObject
                 var userId = await SecureStorage.Default.GetAsync("UserIdSetting");
                 if (userId == null)
                 {
-                    await Shell.Current.GoToAsync($"LoginView");
+                    await Application.Current.Dispatcher.DispatchAsync(() => Shell.Current.GoToAsync($"LoginView"));
+                    return;
                 }
             }
             catch (Exception) { }
@@ -242,8 +243,8 @@ public partial class BusTrackViewModel : ObservableObject
 
                         MessageLabel = $"رسائل ({users.MesseageCount})";
 
-                        EducationCenterName = users.EducationCenterResult.CenterName;
-                        EducationCenterDesc = users.EducationCenterResult.CenterDesc;
+                        EducationCenterName = users.EducationCenterResult?.CenterName;
+                        EducationCenterDesc = users.EducationCenterResult?.CenterDesc;
 
                         BussessLineList = users.BussesLines.ToObservableCollection();
 

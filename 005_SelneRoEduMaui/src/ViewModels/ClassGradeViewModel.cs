@@ -142,10 +142,7 @@ public partial class ClassGradeViewModel : ObservableObject
 
                     collection.Add(item);
                 }
-                if (collection.Any())
-                {
-                    ChildCulucrim = collection.ToListObservableCollection();
-                }
+                ChildCulucrim = collection.ToListObservableCollection();
             }
         }
         catch (Exception cex)

@@ -119,7 +119,7 @@ public partial class ClassScheduleViewModel : ObservableObject
             try
             {
                 var personId = await SecureStorage.Default.GetAsync("UserIdSetting");
-                var exams = (await _viewDataServices.GetPersonExamSchedule(personId)).OrderBy(v => v.Date!.Value.Month).ThenBy(v => v.Date!.Value.Day).ToList();
+                var exams = (await _viewDataServices.GetPersonExamSchedule(personId)).OrderBy(v => v.Date?.Month).ThenBy(v => v.Date?.Day).ToList();
                 foreach (Event v in exams)
                 {
                     v.DateText = v.Date == null ? string.Empty : v.Date.Value.ToLocalTime().ToString("d");
@@ -169,8 +169,7 @@ public partial class ClassScheduleViewModel : ObservableObject
 
                 }
 
-                if (genList.Any())
-                    ClassSchudle = genList.ToListObservableCollection();
+                ClassSchudle = genList.ToListObservableCollection();
             }
         }
         catch (Exception ex)
@@ -183,7 +182,7 @@ public partial class ClassScheduleViewModel : ObservableObject
             try
             {
                 var personId = await SecureStorage.Default.GetAsync("UserIdSetting");
-                var exams = (await _viewDataServices.GetPersonExamSchedule(personId)).OrderBy(v => v.Date!.Value.Month).ThenBy(v => v.Date!.Value.Day).ToList();
+                var exams = (await _viewDataServices.GetPersonExamSchedule(personId)).OrderBy(v => v.Date?.Month).ThenBy(v => v.Date?.Day).ToList();
                 foreach (Event v in exams)
                 {
                     v.DateText = v.Date == null ? string.Empty : v.Date.Value.ToLocalTime().ToString("d");

@@ -117,7 +117,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                     var evlist = await _viewDataServices.GetClassExamScheduleAsync(App.CurrentClass.ClassId);
                     Application.Current.Dispatcher.Dispatch(() =>
                     {
-                        var itms = evlist.OrderBy(v => v.Date!.Value.Month).ThenBy(v => v.Date!.Value.Day).ToList();
+                        var itms = evlist.OrderBy(v => v.Date?.Month).ThenBy(v => v.Date?.Day).ToList();
                         foreach (Event v in itms)
                         {
                             v.DateText = v.Date == null ? string.Empty : v.Date.Value.ToLocalTime().ToString("d");

@@ -148,7 +148,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                     IsConnected = false;
                     try
                     {
-                        await ConnectAsync();
+                        await InitiateConect();
                     }
                     catch (Exception){ }
                 };
@@ -192,7 +192,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                     });
                 var newMessage = new ChatMessageRequest
                 {
-                    EducationalCenterId = App.CureentUser.EducationCenterResult.EducationalCenterId,
+                    EducationalCenterId = App.CureentUser.EducationCenterResult?.EducationalCenterId ?? 0,
                     GuidID = messageGuid,
                     MessageDate = DateTimeOffset.UtcNow,
                     MessageBody = message,
@@ -215,6 +215,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                                 .Build();
 
             IsConnected = false;
+            ActiveChannels.Clear();
 
             while (IsConnected == false)
             {
@@ -225,6 +226,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                 }
                 catch (Exception)
                 {
+                    await Task.Delay(TimeSpan.FromSeconds(2));
                 }
             }
 
@@ -305,7 +307,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 
                 var newMessage = new ChatMessageRequest
                 {
-                    EducationalCenterId = App.CureentUser.EducationCenterResult.EducationalCenterId,
+                    EducationalCenterId = App.CureentUser.EducationCenterResult?.EducationalCenterId ?? 0,
                     OwnerId = userIdSetting,
                     GuidID = guid,
                     MessageDate = DateTimeOffset.UtcNow,
@@ -330,7 +332,7 @@ namespace SelneRo.Edu.Maui.ViewModels
             {
                 if (!IsConnected || App.hubConnection.ConnectionId is null)
                 {
-                    await ConnectAsync();
+                    await InitiateConect();
                 }
 
                 await App.hubConnection.SendAsync("GroupMessage", group, userName, message, userIntro, userImg, guid);

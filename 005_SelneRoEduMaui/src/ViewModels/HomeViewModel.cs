@@ -220,13 +220,13 @@ public partial class HomeViewModel : ObservableObject
                         item.CurrentClassLevel = firstClass?.ClassName ?? string.Empty;
                     }
 
-                    item.Note = center.CenterName;
+                    item.Note = CenterName;
 
                     item.RatingText = GetRatingText(item.Rating);
 
                     item.StudentImgUrl = item.ImgUrl ?? "person_icon.png";
 
-                    if(res.EducationCenterResult.CanShowEval.HasValue)
+                    if((res.EducationCenterResult?.CanShowEval).HasValue)
                     {
                         if (res.EducationCenterResult.CanShowEval.GetValueOrDefault())
                             item.CanSeeEval = true;

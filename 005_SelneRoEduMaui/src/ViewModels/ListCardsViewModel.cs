@@ -11,11 +11,9 @@ namespace SelneRo.Edu.Maui.ViewModels
         /// The toolkit generates EditCommand from this method, dropping the Async suffix.
         /// </summary>
         [RelayCommand]
-        private async Task EditAsync(ListCardsItemTemplateModel obj)
+        private async Task EditAsync(ListCardsItemTemplate card)
         {
-            // A new template instance is bound to obj, and the gesture and fades act on this
-            // instance.
-            var card = new ListCardsItemTemplate() { BindingContext = obj };
+            // The gesture and fades act on the tapped card itself.
             TapGestureRecognizer tapGestureRecognizer = new TapGestureRecognizer();
             // A double tap restores the theme background and full opacity.
             tapGestureRecognizer.NumberOfTapsRequired = 2;

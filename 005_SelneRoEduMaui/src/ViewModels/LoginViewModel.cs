@@ -103,8 +103,9 @@ public partial class LoginViewModel(IAuthenticationService authenticationService
         }
         catch (Exception ex)
         {
-            // Failures from storage or navigation also end here, with no alert shown.
+            // Failures from the service, storage or navigation end here and are shown.
             IsBusy = false;
+            _ = Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert("Error logging you in", ex.Message, "OK");
         }
 
     }

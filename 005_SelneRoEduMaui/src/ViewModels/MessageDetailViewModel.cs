@@ -34,6 +34,10 @@ public partial class MessageDetailViewModel(IViewDataServices viewDataServices, 
         {
             IsBusy = false;
         }
+        finally
+        {
+            IsBusy = false;
+        }
     }
 
     [ObservableProperty]

@@ -80,32 +80,32 @@ namespace SelneRo.Edu.Maui.ViewModels
             {
                 return new Command(async () =>
                 {
-                    IsBusy = false;
-                    await Shell.Current.GoToAsync("//HomeView/ProfileView/PasswordResetView");
                     IsBusy = true;
+                    await Shell.Current.GoToAsync("//HomeView/ProfileView/PasswordResetView");
+                    IsBusy = false;
                 });
             }
         }
 
         public async Task ResetLanguage()
         {
-            IsBusy = false;
-            await Shell.Current.GoToAsync("//HomeView/ProfileView/LanguageResetView");
             IsBusy = true;
+            await Shell.Current.GoToAsync("//HomeView/ProfileView/LanguageResetView");
+            IsBusy = false;
         }
 
         public async Task ShowIdCard()
         {
-            IsBusy = false;
-            await Shell.Current.GoToAsync("//HomeView/ProfileView/UserLocationMapView");
             IsBusy = true;
+            await Shell.Current.GoToAsync("//HomeView/ProfileView/UserLocationMapView");
+            IsBusy = false;
         }
 
         public async Task ShowCurrentUserLocation()
         {
-            IsBusy = false;
-            await Shell.Current.GoToAsync("//HomeView/ProfileView/UserLocationMapView");
             IsBusy = true;
+            await Shell.Current.GoToAsync("//HomeView/ProfileView/UserLocationMapView");
+            IsBusy = false;
         }
 
 

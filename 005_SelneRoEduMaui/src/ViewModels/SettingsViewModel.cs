@@ -28,7 +28,7 @@ public partial class SettingsViewModel(IViewDataServices viewDataServices) : Obs
     private string personName;
     [ObservableProperty]
     private string userId;
-    private string imagepath = $"{App.CureentUser.EducationCenterResult.EducationalCenterId.ToString()}-{DateTime.Now.Year.ToString()}";
+    private string imagepath = $"{App.CureentUser.EducationCenterResult?.EducationalCenterId.ToString()}-{DateTime.Now.Year.ToString()}";
 
     internal void InitializeAsync()
     {

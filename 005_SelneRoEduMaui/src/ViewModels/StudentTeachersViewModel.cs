@@ -130,10 +130,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 					this.ImgUrl = current.ImgUrl;
 
 					var items = await _viewDataServices.GetStudentTeachers(current.WebUserId);
-					if (items.Any())
-					{
-						this.StudentTeachers = items.ToObservableCollection();
-					}
+					this.StudentTeachers = items.ToObservableCollection();
 				}
 			}
 			catch(Exception)

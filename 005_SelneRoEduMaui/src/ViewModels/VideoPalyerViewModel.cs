@@ -46,7 +46,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 					var streamManifest = await youtube.Videos.Streams.GetManifestAsync(url);
 					// A muxed stream carries audio and video together, so one URL plays both.
 					var streamInfo = streamManifest.GetMuxedStreams().GetWithHighestVideoQuality();
-					var stream = await youtube.Videos.Streams.GetAsync(streamInfo);
+					using var stream = await youtube.Videos.Streams.GetAsync(streamInfo);
 
 					Application.Current.Dispatcher.Dispatch(() =>
 					{

@@ -25,9 +25,8 @@ namespace SelneRo.Edu.Maui.Views
                 vm.IsBusy = true;
                 AppTheme.HapticFeedbackSelectionChanged();
                 var card = e.View as ListCardsItemTemplate;
-                // Holds the item model, which becomes the command parameter.
-                var id = (card.BindingContext as ListCardsItemTemplateModel);
-                vm.EditCommand.Execute(id);
+                // The tapped card itself becomes the command parameter.
+                vm.EditCommand.Execute(card);
             }
         }
     }

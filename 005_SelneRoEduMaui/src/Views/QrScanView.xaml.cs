@@ -28,9 +28,9 @@ public partial class QrScanView : ContentPage
     private async void cameraBarcodeReaderView_BarcodesDetected(object sender, ZXing.Net.Maui.BarcodeDetectionEventArgs e)
     {
 
-        vm.IsBusy = true;
         MainThread.BeginInvokeOnMainThread(() =>
         {
+            vm.IsBusy = true;
             BarcodeReaderView.IsDetecting = false; // Stop scanning          
         });
 
@@ -45,22 +45,25 @@ public partial class QrScanView : ContentPage
             {
                 string st = result.Value.Replace(">", null).Replace("#", null);
                 await SecureStorage.Default.SetAsync("UserIdSetting", st);
-                await Shell.Current.GoToAsync($"//HomeView");
+                await MainThread.InvokeOnMainThreadAsync(() => Shell.Current.GoToAsync($"//HomeView"));
             }
             else
             {
-                Application.Current.MainPage.DisplayAlert("لا يوجد اتصال", "الرجاء التاكد من اتصالكم بالشبكة ", "OK");
+                await MainThread.InvokeOnMainThreadAsync(() => Application.Current.MainPage.DisplayAlert("لا يوجد اتصال", "الرجاء التاكد من اتصالكم بالشبكة ", "OK"));
             }
 
         }
         catch (Exception ex)
         {
-
+            await MainThread.InvokeOnMainThreadAsync(() => DisplayAlert(Title, ex.Message, "OK"));
         }
         finally
         {
-            vm.IsBusy = false;
-            
+            MainThread.BeginInvokeOnMainThread(() =>
+            {
+                vm.IsBusy = false;
+                BarcodeReaderView.IsDetecting = true; // Scan again
+            });
         }
     }
 

@@ -29,10 +29,17 @@ public partial class VideoPalyerView : ContentPage
     {
         base.OnAppearing();
         deviceOrientationService.SetDeviceOrientation(DisplayOrientation.Portrait);
-        await Task.Run(async () =>
+        try
         {
-            MediaSource = await CreateMediaStream(App.CurrentVideo.VideoUrl);
-        });
+            await Task.Run(async () =>
+            {
+                MediaSource = await CreateMediaStream(App.CurrentVideo.VideoUrl);
+            });
+        }
+        catch (Exception ex)
+        {
+            await DisplayAlert(App.CurrentVideo.VideoTitle, ex.Message, "OK");
+        }
 
         await MainThread.InvokeOnMainThreadAsync(() =>
         {
@@ -62,7 +69,7 @@ public partial class VideoPalyerView : ContentPage
 
         if (streamInfo != null)
         {
-            var stream = await youtube.Videos.Streams.GetAsync(streamInfo);
+            using var stream = await youtube.Videos.Streams.GetAsync(streamInfo);
             return new Uri(streamInfo.Url);
         }
         return null;

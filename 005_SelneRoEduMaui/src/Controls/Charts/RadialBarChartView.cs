@@ -29,13 +29,13 @@ public class RadialBarChartDrawable : IDrawable
 
     public void Draw(ICanvas canvas, RectF dirtyRect)
     {
-        if (_chart.Entries is null)
+        if (_chart.Entries is null || !_chart.Entries.Any())
         {
             return;
         }
 
         // A negative MaxValue means the scale comes from the largest entry, e.g. MaxValue -1 with
-        // values 2 and 5 gives 5. Max throws on an empty list.
+        // values 2 and 5 gives 5.
         var maxValue = _chart.MaxValue >= 0 ? _chart.MaxValue : _chart.Entries.Max(x => x.Value);
 
         var center = dirtyRect.Center;

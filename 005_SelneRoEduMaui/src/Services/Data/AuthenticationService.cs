@@ -79,9 +79,9 @@ public class AuthenticationService : IAuthenticationService
             Password=password,
         };
 
-        var validateUrl = $"{BaseApi}/api/authenticate/{Uri.EscapeDataString(request.UserName)}/{Uri.EscapeDataString(request.Password)}";
+        var validateUrl = $"{BaseApi}/api/authenticate";
 
-        return await _genericRepository.GetAsync<AuthenticationResponse>(validateUrl, "");
+        return await _genericRepository.PostAsync<AuthenticationRequest, AuthenticationResponse>(validateUrl, request, "");
     }
     public async Task<AuthenticationResponse> AuthenticateDevice(string userName, string password,string deviceId)
     {
@@ -91,9 +91,9 @@ public class AuthenticationService : IAuthenticationService
             Password = password,
         };
 
-        var validateUrl = $"{BaseApi}/api/authenticateDevice/{Uri.EscapeDataString(request.UserName)}/{Uri.EscapeDataString(request.Password)}/{Uri.EscapeDataString(deviceId)}";
+        var validateUrl = $"{BaseApi}/api/authenticateDevice/{Uri.EscapeDataString(deviceId)}";
 
-        return await _genericRepository.GetAsync<AuthenticationResponse>(validateUrl, "");
+        return await _genericRepository.PostAsync<AuthenticationRequest, AuthenticationResponse>(validateUrl, request, "");
     }
 
     public async Task<AuthenticationResponse> QrAuthenticate(string text)
@@ -112,12 +112,12 @@ public class AuthenticationService : IAuthenticationService
     {
         var request = new AuthenticationRequest
         {
-            UserName = string.Empty,
+            UserName = await SecureStorage.Default.GetAsync("UserIdSetting"),
             Password = password,
         };
 
-        var validateUrl = $"{BaseApi}/api/ResetAuthentication/{Uri.EscapeDataString(request.UserName)}/{Uri.EscapeDataString(request.Password)}";
+        var validateUrl = $"{BaseApi}/api/ResetAuthentication";
 
-        return await _genericRepository.GetAsync<AuthenticationResponse>(validateUrl, "");
+        return await _genericRepository.PostAsync<AuthenticationRequest, AuthenticationResponse>(validateUrl, request, "");
     }
 }

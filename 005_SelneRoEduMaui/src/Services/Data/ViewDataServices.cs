@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Net.Http.Headers;
 using SelneRo.Edu.Maui.Constants;
 using SelneRo.Edu.Maui.Contracts.Repository;
@@ -450,7 +451,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
             httpClient.DefaultRequestHeaders.Accept.Clear();
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             var response =
-                await httpClient.GetAsync($"api/User/SetProfileImg/{App.CureentUser.PersonCode}/{imgPath}/{imgName}");
+                await httpClient.GetAsync($"api/User/SetProfileImg/{App.CureentUser.PersonCode}/{Uri.EscapeDataString(imgPath)}/{Uri.EscapeDataString(imgName)}");
             if (response.IsSuccessStatusCode)
             {
                 var responseString = await response.Content.ReadAsStringAsync();
@@ -467,7 +468,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
         var UserId = await SecureStorage.Default.GetAsync("UserIdSetting");
 
         HttpResponseMessage response =
-            await _client.GetAsync($"api/LocationManager/SetLocation/{UserId}?lang={lang}&lat={lat}");
+            await _client.GetAsync($"api/LocationManager/SetLocation/{UserId}?lang={lang.ToString(CultureInfo.InvariantCulture)}&lat={lat.ToString(CultureInfo.InvariantCulture)}");
         if (response.IsSuccessStatusCode)
         {
             var responseString = await response.Content.ReadAsStringAsync();
