@@ -27,6 +27,7 @@ public partial class MessageDetailView : ContentPage
             if (ListViewStudentHwDetails.SelectedItem != null)
             {
                 var item = (Models.Attch)ListViewStudentHwDetails.SelectedItem;
+                ListViewStudentHwDetails.SelectedItems.Clear();
                 if (!item.ALink.StartsWith("http"))
                 {
                     item.ALink = "http://" + item.ALink;

@@ -53,14 +53,14 @@ public class AuthenticationService : IAuthenticationService
 
     public async Task<Temp> IsUserExist(string userId)
     {
-        var client = new HttpClient
+        using var client = new HttpClient
         {
             BaseAddress = new Uri(BaseApi)
         };
 
         client.DefaultRequestHeaders.Accept.Clear();
         client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-        HttpResponseMessage response = await client.GetAsync("ip/IsUserExists/" + Uri.EscapeDataString(userId.Replace("Google:", null)));
+        using HttpResponseMessage response = await client.GetAsync("ip/IsUserExists/" + Uri.EscapeDataString(userId.Replace("Google:", null)));
         if (response.IsSuccessStatusCode)
         {
             return JsonConvert.DeserializeObject<Temp>(await response.Content.ReadAsStringAsync());
