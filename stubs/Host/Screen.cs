@@ -26,8 +26,9 @@ sealed class Screen(IServiceProvider services)
         // Its page gets one too: MAUI shows a page's alerts only once the page is on the platform.
         window.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Window.Page)) Attach(); };
         Attach();
-        // A Shell item's page is made when a platform view shows it: the host makes it when the item becomes current.
-        Shell.Current.Navigated += (s, e) => { Realize(); Attach(); };
+        // A Shell item's page is made when a platform view shows it: the host makes it (Attach reads Current) and gives it
+        // a handler when the item becomes current.
+        Shell.Current.Navigated += (s, e) => Attach();
         Realize();
     }
 

@@ -32,7 +32,6 @@ public partial class MessageDetailViewModel(IViewDataServices viewDataServices, 
         }
         catch (Exception)
         {
-            IsBusy = false;
         }
         finally
         {
