@@ -1,10 +1,7 @@
 using System;
-using System.Text;
 
 using Android.Runtime;
 using Java.Interop;
-
-using JNI = Android.Runtime.JNINativeWrapper;
 
 namespace KotlinX.Serialization.Encoding {
     // Metadata.xml XPath interface reference: path="/api/package[@name='kotlinx.serialization.encoding']/interface[@name='CompositeEncoder']"
@@ -53,7 +50,7 @@ namespace KotlinX.Serialization.Encoding {
 
         public ICompositeEncoderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
         {
-            IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+            IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
             this.class_ref = JNIEnv.NewGlobalRef (local_ref);
             JNIEnv.DeleteLocalRef (local_ref);
         }
@@ -84,7 +81,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
             __args [2] = new JValue (value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeBooleanElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IZ, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeBooleanElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IZ, __args);
         }
 
         static Delegate? cb_encodeByteElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IB;
@@ -113,7 +110,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
             __args [2] = new JValue (value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeByteElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IB, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeByteElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IB, __args);
         }
 
         static Delegate? cb_encodeCharElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IC;
@@ -142,7 +139,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
             __args [2] = new JValue (value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeCharElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IC, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeCharElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IC, __args);
         }
 
         static Delegate? cb_encodeDoubleElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ID;
@@ -171,7 +168,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
             __args [2] = new JValue (value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeDoubleElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ID, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeDoubleElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ID, __args);
         }
 
         static Delegate? cb_encodeFloatElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IF;
@@ -200,7 +197,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
             __args [2] = new JValue (value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeFloatElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IF, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeFloatElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IF, __args);
         }
 
         static Delegate? cb_encodeInlineElement_Lkotlinx_serialization_descriptors_SerialDescriptor_I;
@@ -228,7 +225,7 @@ namespace KotlinX.Serialization.Encoding {
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
-            return global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Encoding.IEncoder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_encodeInlineElement_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Encoding.IEncoder> (JNIEnv.CallObjectMethod (Handle, id_encodeInlineElement_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate? cb_encodeIntElement_Lkotlinx_serialization_descriptors_SerialDescriptor_II;
@@ -257,7 +254,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
             __args [2] = new JValue (value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeIntElement_Lkotlinx_serialization_descriptors_SerialDescriptor_II, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeIntElement_Lkotlinx_serialization_descriptors_SerialDescriptor_II, __args);
         }
 
         static Delegate? cb_encodeLongElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IJ;
@@ -286,7 +283,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
             __args [2] = new JValue (value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeLongElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IJ, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeLongElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IJ, __args);
         }
 
         static Delegate? cb_encodeNullableSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_;
@@ -319,7 +316,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [1] = new JValue (index);
             __args [2] = new JValue (serializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) serializer).Handle);
             __args [3] = new JValue (native_value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeNullableSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeNullableSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
             JNIEnv.DeleteLocalRef (native_value);
         }
 
@@ -353,7 +350,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [1] = new JValue (index);
             __args [2] = new JValue (serializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) serializer).Handle);
             __args [3] = new JValue (native_value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
             JNIEnv.DeleteLocalRef (native_value);
         }
 
@@ -383,7 +380,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
             __args [2] = new JValue (value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeShortElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IS, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeShortElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IS, __args);
         }
 
         static Delegate? cb_encodeStringElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILjava_lang_String_;
@@ -414,7 +411,7 @@ namespace KotlinX.Serialization.Encoding {
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
             __args [2] = new JValue (native_value);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeStringElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILjava_lang_String_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_encodeStringElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILjava_lang_String_, __args);
             JNIEnv.DeleteLocalRef (native_value);
         }
 
@@ -442,7 +439,7 @@ namespace KotlinX.Serialization.Encoding {
                 id_endStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_ = JNIEnv.GetMethodID (class_ref, "endStructure", "(Lkotlinx/serialization/descriptors/SerialDescriptor;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_endStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_endStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args);
         }
 
         static Delegate? cb_shouldEncodeElementDefault_Lkotlinx_serialization_descriptors_SerialDescriptor_I;
@@ -470,7 +467,7 @@ namespace KotlinX.Serialization.Encoding {
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
             __args [1] = new JValue (index);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_shouldEncodeElementDefault_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_shouldEncodeElementDefault_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args);
         }
 
     }

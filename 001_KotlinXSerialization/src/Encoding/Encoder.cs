@@ -134,7 +134,7 @@ namespace KotlinX.Serialization.Encoding {
 				id_encodeBoolean_Z = JNIEnv.GetMethodID (class_ref, "encodeBoolean", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeBoolean_Z, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeBoolean_Z, __args);
 		}
 
 		static Delegate? cb_encodeByte_B;
@@ -160,7 +160,7 @@ namespace KotlinX.Serialization.Encoding {
 				id_encodeByte_B = JNIEnv.GetMethodID (class_ref, "encodeByte", "(B)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeByte_B, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeByte_B, __args);
 		}
 
 		static Delegate? cb_encodeChar_C;
@@ -186,7 +186,7 @@ namespace KotlinX.Serialization.Encoding {
 				id_encodeChar_C = JNIEnv.GetMethodID (class_ref, "encodeChar", "(C)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeChar_C, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeChar_C, __args);
 		}
 
 		static Delegate? cb_encodeDouble_D;
@@ -212,7 +212,7 @@ namespace KotlinX.Serialization.Encoding {
 				id_encodeDouble_D = JNIEnv.GetMethodID (class_ref, "encodeDouble", "(D)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeDouble_D, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeDouble_D, __args);
 		}
 
 		static Delegate? cb_encodeEnum_Lkotlinx_serialization_descriptors_SerialDescriptor_I;
@@ -240,7 +240,7 @@ namespace KotlinX.Serialization.Encoding {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (enumDescriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) enumDescriptor).Handle);
 			__args [1] = new JValue (index);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeEnum_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeEnum_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args);
 		}
 
 		static Delegate? cb_encodeFloat_F;
@@ -266,7 +266,7 @@ namespace KotlinX.Serialization.Encoding {
 				id_encodeFloat_F = JNIEnv.GetMethodID (class_ref, "encodeFloat", "(F)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeFloat_F, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeFloat_F, __args);
 		}
 
 		static Delegate? cb_encodeInline_Lkotlinx_serialization_descriptors_SerialDescriptor_;
@@ -320,7 +320,7 @@ namespace KotlinX.Serialization.Encoding {
 				id_encodeInt_I = JNIEnv.GetMethodID (class_ref, "encodeInt", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeInt_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeInt_I, __args);
 		}
 
 		static Delegate? cb_encodeLong_J;
@@ -346,7 +346,7 @@ namespace KotlinX.Serialization.Encoding {
 				id_encodeLong_J = JNIEnv.GetMethodID (class_ref, "encodeLong", "(J)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeLong_J, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeLong_J, __args);
 		}
 
 		static Delegate? cb_encodeNotNullMark;
@@ -370,7 +370,7 @@ namespace KotlinX.Serialization.Encoding {
 		{
 			if (id_encodeNotNullMark == IntPtr.Zero)
 				id_encodeNotNullMark = JNIEnv.GetMethodID (class_ref, "encodeNotNullMark", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeNotNullMark);
+			JNIEnv.CallVoidMethod (Handle, id_encodeNotNullMark);
 		}
 
 		static Delegate? cb_encodeNull;
@@ -394,7 +394,7 @@ namespace KotlinX.Serialization.Encoding {
 		{
 			if (id_encodeNull == IntPtr.Zero)
 				id_encodeNull = JNIEnv.GetMethodID (class_ref, "encodeNull", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeNull);
+			JNIEnv.CallVoidMethod (Handle, id_encodeNull);
 		}
 
 		static Delegate? cb_encodeNullableSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_;
@@ -424,7 +424,7 @@ namespace KotlinX.Serialization.Encoding {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (serializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) serializer).Handle);
 			__args [1] = new JValue (native_value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeNullableSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeNullableSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
 			JNIEnv.DeleteLocalRef (native_value);
 		}
 
@@ -455,7 +455,7 @@ namespace KotlinX.Serialization.Encoding {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (serializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) serializer).Handle);
 			__args [1] = new JValue (native_value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
 			JNIEnv.DeleteLocalRef (native_value);
 		}
 
@@ -482,7 +482,7 @@ namespace KotlinX.Serialization.Encoding {
 				id_encodeShort_S = JNIEnv.GetMethodID (class_ref, "encodeShort", "(S)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeShort_S, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeShort_S, __args);
 		}
 
 		static Delegate? cb_encodeString_Ljava_lang_String_;
@@ -510,7 +510,7 @@ namespace KotlinX.Serialization.Encoding {
 			IntPtr native_value = JNIEnv.NewString (value);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeString_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_encodeString_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_value);
 		}
 
