@@ -133,7 +133,7 @@ namespace AndroidX.Navigation
 			// A handle can already be set when the runtime activates this peer for a Java object
 			// that already exists. Returning early then keeps the code from creating a second Java
 			// object.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -2325,7 +2325,7 @@ namespace AndroidX.Navigation
 				const string __id = "()V";
 				// As in the controller's constructor, an existing handle means the Java object was
 				// already created, so construction is skipped.
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 				// Creates the Java side of this listener through its no-argument constructor, then
 				// binds the handle to this peer before the constructor finishes.
