@@ -7,7 +7,7 @@ namespace SelneRo.Edu.Maui.Views;
 
 public partial class HomeView
 {
-	private sealed partial class dx
+	private sealed partial class ClassCardTemplateLoader
 	{
 		internal object[] parentValues = [];
 
