@@ -33,7 +33,7 @@ public partial class App : Application
     public static string CurrentUserName { get; set; } = string.Empty;
     public static List<ChildResult> CurrentStudentsList { get; set; } = new List<ChildResult>();
     public static string SelectedStudentId { get; set; } = string.Empty;
-    public static StHomework CurrentAssignment { get; set; } = new StHomework();
+    public static StudentHomework CurrentAssignment { get; set; } = new StudentHomework();
     public static Models.Message CurrentMessage { get; set; } = new Models.Message();
     public static Room CurrentGroup { get; set; }
     public static string CurrentPushTitle { get; set; } = string.Empty;

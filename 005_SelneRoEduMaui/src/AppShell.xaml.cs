@@ -18,8 +18,8 @@ namespace SelneRo.Edu.Maui
             Routing.RegisterRoute(nameof(TeacherDetailsView), typeof(TeacherDetailsView));
             Routing.RegisterRoute(nameof(LanguageView), typeof(LanguageView));
             Routing.RegisterRoute(nameof(SettingsView), typeof(SettingsView));
-            Routing.RegisterRoute(nameof(NewCodeActiviationView), typeof(NewCodeActiviationView));
-            Routing.RegisterRoute(nameof(VideoPalyerView), typeof(VideoPalyerView));
+            Routing.RegisterRoute(nameof(NewCodeActivationView), typeof(NewCodeActivationView));
+            Routing.RegisterRoute(nameof(VideoPlayerView), typeof(VideoPlayerView));
             Routing.RegisterRoute(nameof(AboutAppView), typeof(AboutAppView));
             Routing.RegisterRoute("//HomeView/AboutAppView", typeof(AboutAppView));
             Routing.RegisterRoute(nameof(ProfileView), typeof(ProfileView));

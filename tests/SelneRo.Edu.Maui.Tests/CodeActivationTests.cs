@@ -5,7 +5,7 @@ public class CodeActivationTests
     [Fact]
     public void ACodeIsActivatedForTheChosenCourseOnceAndAMissingCodeIsAsked()
     {
-        var output = Phone.Run(Phone.LogIn("student1"), ["go //HomeView/NewCodeActiviationView", "tap اضافة وتفعيل",
+        var output = Phone.Run(Phone.LogIn("student1"), ["go //HomeView/NewCodeActivationView", "tap اضافة وتفعيل",
             "type CoursesTypebox Science 5", "type CodeEntry SCI5-2026-0002", "tap اضافة وتفعيل", "tap اضافة وتفعيل"]);
 
         Assert.Contains("  CoursesTypebox: Science 5 of Mathematics 5, Science 5", output);

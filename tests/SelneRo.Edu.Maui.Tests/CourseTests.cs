@@ -9,7 +9,7 @@ public class CourseTests
 
         Assert.Contains("== //HomeView/CourseDetailsView | CourseDetailsView | Mathematics 5", output);
         Assert.Contains("[alert] اجراء غير مسموح به: عذرا لا تملكون الرصيد الكافي لمشاهدة هذه المادة [ok]", output);
-        Assert.Matches(@"VideoPalyerView \| معاينة\n  http://127\.0\.0\.1:\d+/videoplayback/SelneRoVid1\n", output);
+        Assert.Matches(@"VideoPlayerView \| معاينة\n  http://127\.0\.0\.1:\d+/videoplayback/SelneRoVid1\n", output);
         Assert.StartsWith("[orientation] Portrait\n[alert] Percentages: Video 'SelneRoGone' is not available. [OK]\n", Phone.Screens(output, "tap Percentages")[0]);
     }
 }

@@ -7,12 +7,12 @@ namespace SelneRo.Edu.Maui.Models
 		public ChildResult()
 		{
             this.Messages = new List<PersonMessageItem>();
-            this.ChildSchedules = new List<SchedultResult>();
+            this.ChildSchedules = new List<ScheduleResult>();
 			this.ChildClasses = new List<ClassItem>();
 			this.StudentGrades = new List<StudentGrade>();
 			this.StudentTeachers = new List<TeacherItem>();
 			this.ChildAbsence = new List<PersonAbsenceItem>();
-			this.StudentHw = new List<StHomework>();
+			this.StudentHw = new List<StudentHomework>();
 		}
         public int Id { get; set; }
         public string Name { get; set; }
@@ -26,11 +26,11 @@ namespace SelneRo.Edu.Maui.Models
 		public bool CanSeeEval { get; set; }
         public List<PersonMessageItem> Messages { get; set; }
         public List<ClassItem> ChildClasses { get; set; }
-		public List<SchedultResult> ChildSchedules { get; set; }
+		public List<ScheduleResult> ChildSchedules { get; set; }
 		public List<StudentGrade> StudentGrades { get; set; }
 		public List<TeacherItem> StudentTeachers { get; set; }
 		public List<PersonAbsenceItem> ChildAbsence { get; }
-		public List<StHomework> StudentHw { get; set; }
+		public List<StudentHomework> StudentHw { get; set; }
 
         public string StudentImgUrl {  get; internal set; }
     }

@@ -39,7 +39,7 @@ namespace SelneRo.Edu.Maui.Models
 
         [ObservableProperty]
         [NotNull]
-        private List<StHomework>? hwList = new List<StHomework>();
+        private List<StudentHomework>? hwList = new List<StudentHomework>();
 
         [ObservableProperty]
         [NotNull]

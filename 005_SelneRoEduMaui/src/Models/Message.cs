@@ -7,7 +7,7 @@ namespace SelneRo.Edu.Maui.Models
 	{
         public Message()
         {
-            this.AttachementsList = new List<Attch>();
+            this.AttachementsList = new List<Attachment>();
         }
         public int MessageId { get; set; }
 		public Guid TranscationId { get; set; }
@@ -24,6 +24,6 @@ namespace SelneRo.Edu.Maui.Models
 		public string ReceverAccType { get; set; }
         public string ShourtTitle { get; set; }
         public string ShortBody { get; set; }
-		public List<Attch> AttachementsList { get; set; }
+		public List<Attachment> AttachementsList { get; set; }
 	}
 }

@@ -5,10 +5,10 @@ namespace SelneRo.Edu.Maui.Models
 	{
 		public MessageSummary()
 		{
-			this.AttachementsList = new List<Attch>();
+			this.AttachementsList = new List<Attachment>();
 		}
 		public string MessageText { get; set; }
 		public string MessageTitle{ get; set; }
-        public List<Attch> AttachementsList { get; set; }
+        public List<Attachment> AttachementsList { get; set; }
 	}
 }

@@ -7,7 +7,7 @@ namespace SelneRo.Edu.Maui.Models
     {
         public PersonMessageItem()
         {
-            this.AttachementsList = new List<Attch>();
+            this.AttachementsList = new List<Attachment>();
         }
         public int MessageId { get; set; }
         public string Title { get; set; }
@@ -19,6 +19,6 @@ namespace SelneRo.Edu.Maui.Models
         public int ToPersonId { get; set; }
         public int FromPersonId { get; set; }
         public string MessaageType { get; set; }
-        public List<Attch> AttachementsList { get; set; }
+        public List<Attachment> AttachementsList { get; set; }
     }
 }

@@ -52,7 +52,7 @@ public partial class AssignmentDetailViewModel : ObservableObject
     string uploadText;
 
     [ObservableProperty]
-    ObservableCollection<Models.Attch> attachments = new();
+    ObservableCollection<Models.Attachment> attachments = new();
 
     [ObservableProperty]
     bool canShowAttachments;
@@ -84,7 +84,7 @@ public partial class AssignmentDetailViewModel : ObservableObject
     public void InitializeAsync()
     {
 
-        Models.StHomework assignment = App.CurrentAssignment;
+        Models.StudentHomework assignment = App.CurrentAssignment;
         if (assignment != null)
         {
 

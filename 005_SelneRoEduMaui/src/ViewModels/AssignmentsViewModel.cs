@@ -30,7 +30,7 @@ namespace SelneRo.Edu.Maui.ViewModels
         private ObservableCollection<OptionListItem> personCollection = new ObservableCollection<OptionListItem>();
 
         [ObservableProperty]
-        private ObservableCollection<StHomework> studentHomeWorks = new ObservableCollection<StHomework>();
+        private ObservableCollection<StudentHomework> studentHomeWorks = new ObservableCollection<StudentHomework>();
 
         [ObservableProperty]
         private string imgUrl = string.Empty;
@@ -238,7 +238,7 @@ namespace SelneRo.Edu.Maui.ViewModels
             }
         }
 
-        public async void GoToAssigmentsDetails(StHomework selected)
+        public async void GoToAssigmentsDetails(StudentHomework selected)
         {
             if (selected == null)
                 return;

@@ -60,7 +60,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 
         public async Task PlayVideo()
         {
-            await Shell.Current.GoToAsync("../VideoPalyerView");
+            await Shell.Current.GoToAsync("../VideoPlayerView");
         }
     }
 }

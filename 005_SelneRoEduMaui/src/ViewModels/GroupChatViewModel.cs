@@ -66,7 +66,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 
                 CurrentUser = author;
 
-                GroupTitle = await SecureStorage.GetAsync(SecureStorgeKeys.GroupSetting);
+                GroupTitle = await SecureStorage.GetAsync(SecureStorageKeys.GroupSetting);
                 await GenerateMessages();
             }
             catch (Exception)
@@ -84,8 +84,8 @@ namespace SelneRo.Edu.Maui.ViewModels
 
             try
             {
-                var groupIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.GroupIdSetting);
-                var userIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.UserIdSetting);
+                var groupIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.GroupIdSetting);
+                var userIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.UserIdSetting);
                 var chatMsgs = await _messagesDataService.GetChatMessagesAsync(groupIdSetting, userIdSetting);
 
               chatMsgs
@@ -128,7 +128,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                       }
                   });
 
-                  await SecureStorage.SetAsync(SecureStorgeKeys.LastMessageGuidSetting, m.GuidID!);
+                  await SecureStorage.SetAsync(SecureStorageKeys.LastMessageGuidSetting, m.GuidID!);
               });
 
             }
@@ -163,7 +163,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                 if (rooms.Any())
                 {
                     List<Task> lt = [];
-                    var userIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.UserIdSetting);
+                    var userIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.UserIdSetting);
                     rooms.ForEach(r =>
                     {
                         lt.Add(JoinChannelAsync(r.RoomId!, userIdSetting!));
@@ -179,9 +179,9 @@ namespace SelneRo.Edu.Maui.ViewModels
 
         private async Task HandleRecevieMessag(string messageGuid, string message, string user, string userIntro, string userImg)
         {
-            var lastMessageGuidSetting = await SecureStorage.GetAsync(SecureStorgeKeys.LastMessageGuidSetting);
-            var groupIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.GroupIdSetting);
-            var userIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.UserIdSetting);
+            var lastMessageGuidSetting = await SecureStorage.GetAsync(SecureStorageKeys.LastMessageGuidSetting);
+            var groupIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.GroupIdSetting);
+            var userIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.UserIdSetting);
 
             if (messageGuid != lastMessageGuidSetting)
             {
@@ -230,8 +230,8 @@ namespace SelneRo.Edu.Maui.ViewModels
                 }
             }
 
-            var groupIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.GroupIdSetting);
-            var userIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.UserIdSetting);
+            var groupIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.GroupIdSetting);
+            var userIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.UserIdSetting);
             await JoinChannelAsync(groupIdSetting!, userIdSetting!);
         }
 
@@ -258,8 +258,8 @@ namespace SelneRo.Edu.Maui.ViewModels
         {
             if (!IsConnected) 
                 return; 
-            var groupIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.GroupIdSetting);
-            var userIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.UserIdSetting);
+            var groupIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.GroupIdSetting);
+            var userIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.UserIdSetting);
             await LeaveChannelAsync(groupIdSetting!, userIdSetting!);
             await DisconnectAsync();
             IsConnected = false;
@@ -298,10 +298,10 @@ namespace SelneRo.Edu.Maui.ViewModels
             {
                 string guid = Guid.NewGuid().ToString();
 
-                await SecureStorage.SetAsync(SecureStorgeKeys.LastMessageGuidSetting, guid);
+                await SecureStorage.SetAsync(SecureStorageKeys.LastMessageGuidSetting, guid);
 
-                var groupIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.GroupIdSetting);
-                var userIdSetting = await SecureStorage.GetAsync(SecureStorgeKeys.UserIdSetting);
+                var groupIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.GroupIdSetting);
+                var userIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.UserIdSetting);
 
                 await SendMessageAsync(groupIdSetting!, userIdSetting!, CurrentMessage!, App.CurrentUserName!, App.CurrentUserImage!, guid);
 

@@ -84,7 +84,7 @@ public partial class HomeViewModel : ObservableObject
 
     public async Task AddCode()
     {
-        await Shell.Current.GoToAsync($"///{nameof(NewCodeActiviationView)}");
+        await Shell.Current.GoToAsync($"///{nameof(NewCodeActivationView)}");
     }
 
     public async void OpenClassSharingCommand(ClassItem item)

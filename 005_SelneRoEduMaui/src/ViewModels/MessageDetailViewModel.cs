@@ -64,5 +64,5 @@ public partial class MessageDetailViewModel(IViewDataServices viewDataServices, 
     string description;
 
     [ObservableProperty]
-    ObservableCollection<Attch> attachments = new();
+    ObservableCollection<Attachment> attachments = new();
 }

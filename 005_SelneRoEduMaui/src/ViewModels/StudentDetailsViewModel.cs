@@ -47,7 +47,7 @@ public partial class StudentDetailsViewModel : ObservableObject
     ObservableCollection<PersonAbsenceItem> studentAbsenceList = [];
 
     [ObservableProperty]
-    ObservableCollection<StHomework> studentHomeWorks = [];
+    ObservableCollection<StudentHomework> studentHomeWorks = [];
 
     public StudentDetailsViewModel(IViewDataServices viewDataServices, IDialogService dialogService)
     {

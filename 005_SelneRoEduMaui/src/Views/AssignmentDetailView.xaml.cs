@@ -26,7 +26,7 @@ public partial class AssignmentDetailView : ContentPage
                 if (ListViewStudentHwDetails.SelectedItem != null)
                 {
                     // Cast selected attachment and only open its ALink
-                    var selectedAttachment = (SelneRo.Edu.Maui.Models.Attch)ListViewStudentHwDetails.SelectedItem;
+                    var selectedAttachment = (SelneRo.Edu.Maui.Models.Attachment)ListViewStudentHwDetails.SelectedItem;
                     if (!selectedAttachment.ALink.StartsWith("http"))
                     {
                         selectedAttachment.ALink = "http://" + selectedAttachment.ALink;

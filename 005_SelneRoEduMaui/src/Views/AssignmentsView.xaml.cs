@@ -37,7 +37,7 @@ public partial class AssignmentsView : ContentPage
     {
         if (ListViewStudentHw.SelectedItem != null)
         {
-            StHomework hw = (StHomework)ListViewStudentHw.SelectedItem;
+            StudentHomework hw = (StudentHomework)ListViewStudentHw.SelectedItem;
             ListViewStudentHw.SelectedItems.Clear();
 
             vm.GoToAssigmentsDetails(hw);

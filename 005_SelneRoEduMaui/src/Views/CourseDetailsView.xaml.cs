@@ -60,7 +60,7 @@ public partial class CourseDetailsView : ContentPage
             return;
         }
         App.CurrentVideo = cVideoItem;
-        await Shell.Current.GoToAsync($"//HomeView/CourseDetailsView/VideoPalyerView");
+        await Shell.Current.GoToAsync($"//HomeView/CourseDetailsView/VideoPlayerView");
     }
 
     async Task<Uri?> CreateMediaStream(string VideoId)

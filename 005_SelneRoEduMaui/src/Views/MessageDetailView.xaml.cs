@@ -26,7 +26,7 @@ public partial class MessageDetailView : ContentPage
         {
             if (ListViewStudentHwDetails.SelectedItem != null)
             {
-                var item = (Models.Attch)ListViewStudentHwDetails.SelectedItem;
+                var item = (Models.Attachment)ListViewStudentHwDetails.SelectedItem;
                 ListViewStudentHwDetails.SelectedItems.Clear();
                 if (!item.ALink.StartsWith("http"))
                 {

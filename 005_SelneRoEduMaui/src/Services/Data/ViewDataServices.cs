@@ -264,7 +264,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
         return await _genericRepository.GetAsync<ChildResult>(url);
     }
 
-    public async Task<List<StHomework>> GetClassHomework(int ClasssId)
+    public async Task<List<StudentHomework>> GetClassHomework(int ClasssId)
     {
         string? url = new UriBuilder(MasterUrl
             )
@@ -272,10 +272,10 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
             Path = $"api/User/GetClassHomewor/{ClasssId}"
         }.ToString();
 
-        return await _genericRepository.GetAsync<List<StHomework>>(url);
+        return await _genericRepository.GetAsync<List<StudentHomework>>(url);
     }
 
-    public async Task<List<StHomework>> GetStudentHomework(string webUserId)
+    public async Task<List<StudentHomework>> GetStudentHomework(string webUserId)
     {
         string? url = new UriBuilder(MasterUrl
             )
@@ -283,7 +283,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
             Path = $"api/User/GetStudentHomeworkV2/{webUserId}"
         }.ToString();
 
-        return await _genericRepository.GetAsync<List<StHomework>>(url);
+        return await _genericRepository.GetAsync<List<StudentHomework>>(url);
     }
 
     public async Task<List<StudentGrade>> GetStudentGrades(string webUserId)
@@ -297,7 +297,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
         return await _genericRepository.GetAsync<List<StudentGrade>>(url);
     }
 
-    public async Task<List<SchedultResult>> GetTeacherSchedule(string webUserId)
+    public async Task<List<ScheduleResult>> GetTeacherSchedule(string webUserId)
     {
         string? url = new UriBuilder(MasterUrl
             )
@@ -305,10 +305,10 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
             Path = $"api/User/GetTeacherSchedule/{webUserId}"
         }.ToString();
 
-        return await _genericRepository.GetAsync<List<SchedultResult>>(url);
+        return await _genericRepository.GetAsync<List<ScheduleResult>>(url);
     }
 
-    public async Task<List<SchedultResult>> GetStudentSchedule(string webUserId)
+    public async Task<List<ScheduleResult>> GetStudentSchedule(string webUserId)
     {
         string? url = new UriBuilder(MasterUrl
             )
@@ -316,7 +316,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
             Path = $"api/Student/Schedule/{webUserId}"
         }.ToString();
 
-        return await _genericRepository.GetAsync<List<SchedultResult>>(url);
+        return await _genericRepository.GetAsync<List<ScheduleResult>>(url);
     }
 
     public async Task<List<PersonAbsenceItem>> GetStudentAbsences(string webUserId)

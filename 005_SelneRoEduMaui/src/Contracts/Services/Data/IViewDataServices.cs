@@ -27,11 +27,11 @@ public interface IViewDataServices
     Task<CoursesDetails> GetCourseDetails(string courseId);
     Task<StudentCoursesResult> GetStudentCourses(string userId);
     Task<ChildResult> GetStudent(string userId);
-    Task<List<StHomework>> GetClassHomework(int ClasssId);
-    Task<List<StHomework>> GetStudentHomework(string webUserId);
+    Task<List<StudentHomework>> GetClassHomework(int ClasssId);
+    Task<List<StudentHomework>> GetStudentHomework(string webUserId);
     Task<List<StudentGrade>> GetStudentGrades(string webUserId);
-    Task<List<SchedultResult>> GetTeacherSchedule(string webUserId);
-    Task<List<SchedultResult>> GetStudentSchedule(string webUserId);
+    Task<List<ScheduleResult>> GetTeacherSchedule(string webUserId);
+    Task<List<ScheduleResult>> GetStudentSchedule(string webUserId);
     Task<List<PersonAbsenceItem>> GetStudentAbsences(string webUserId);
     Task<List<PersonMessageItem>> GetStudentTeachersMessages(string webUserId);
     Task<int> GetChatCount();

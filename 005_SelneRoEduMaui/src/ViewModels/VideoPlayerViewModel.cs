@@ -8,7 +8,7 @@ using YoutubeExplode.Videos.Streams;
 
 namespace SelneRo.Edu.Maui.ViewModels
 {
-	public partial class VideoPalyerViewModel : ObservableObject
+	public partial class VideoPlayerViewModel : ObservableObject
 	{
 		[ObservableProperty]
 		private string videoUrl;
@@ -20,7 +20,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 		[ObservableProperty]
 		private bool isBusy;
 
-		public VideoPalyerViewModel()
+		public VideoPlayerViewModel()
 		{
 
 		}

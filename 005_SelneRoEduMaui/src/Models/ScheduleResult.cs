@@ -2,7 +2,7 @@ using System;
 
 namespace SelneRo.Edu.Maui.Models
 {
-    public class SchedultResult
+    public class ScheduleResult
     {
         public int ScheduleId { get; set; }
 		public string Day { get; set; }

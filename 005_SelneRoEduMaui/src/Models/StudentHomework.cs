@@ -3,11 +3,11 @@ using System.Collections.Generic;
 
 namespace SelneRo.Edu.Maui.Models
 {
-    public class StHomework
+    public class StudentHomework
     {
-        public StHomework()
+        public StudentHomework()
         {
-            this.AttachementsList = new List<Attch>();
+            this.AttachementsList = new List<Attachment>();
         }
 
         public int HwId { get; set; }
@@ -16,13 +16,13 @@ namespace SelneRo.Edu.Maui.Models
         public string Hw { get; set; }
         public string HwDateText { get; set; }
         public DateTime HwDate { get; set; }
-        public List<Attch> AttachementsList { get; set; }
+        public List<Attachment> AttachementsList { get; set; }
         public string DayName { get; set; }
         public string ClassName { get; set; }
         public bool ClassNameVisibility { get; set; }
         public DateTimeOffset AssignmentDate { get; set; }
     }
-    public class Attch
+    public class Attachment
     {
         public int Id { get; set; }
         public string AName { get; set; }

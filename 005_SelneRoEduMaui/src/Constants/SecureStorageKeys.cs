@@ -3,7 +3,7 @@ namespace SelneRo.Edu.Maui.Constants;
 /// <summary>
 /// SecureStorage key names; each value is the member's name.
 /// </summary>
-public static class SecureStorgeKeys
+public static class SecureStorageKeys
 {
     public const string UserIdSetting = nameof(UserIdSetting);
     public const string GroupIdSetting = nameof(GroupIdSetting);

@@ -7,7 +7,7 @@ using SelneRo.Edu.Maui.Models;
 using Syncfusion.Maui.DataSource.Extensions;
 namespace SelneRo.Edu.Maui.ViewModels
 {
-    public partial class NewCodeActiviationViewModel : ObservableObject
+    public partial class NewCodeActivationViewModel : ObservableObject
     {
         private readonly IPaymentServices _paymentServices;
 
@@ -30,7 +30,7 @@ namespace SelneRo.Edu.Maui.ViewModels
         /// <summary>The subscription code the user types.</summary>
         [ObservableProperty]
         private string password;
-        public NewCodeActiviationViewModel(IPaymentServices paymentServices)
+        public NewCodeActivationViewModel(IPaymentServices paymentServices)
         {
             _paymentServices = paymentServices;
 

@@ -10,13 +10,13 @@ using Microsoft.Maui.Controls.Xaml;
 namespace SelneRo.Edu.Maui.Views;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
-public partial class NewCodeActiviationView : ContentPage
+public partial class NewCodeActivationView : ContentPage
 {
     private readonly IScreenSecurity _screenSecurity;
-    public NewCodeActiviationViewModel vm;
+    public NewCodeActivationViewModel vm;
 
 
-    public NewCodeActiviationView(NewCodeActiviationViewModel viewModel , IScreenSecurity screenSecurity)
+    public NewCodeActivationView(NewCodeActivationViewModel viewModel , IScreenSecurity screenSecurity)
 	{
 		InitializeComponent();
         _screenSecurity = screenSecurity;

@@ -9,12 +9,12 @@ using YoutubeExplode.Videos.Streams;
 namespace SelneRo.Edu.Maui.Views;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
-public partial class VideoPalyerView : ContentPage
+public partial class VideoPlayerView : ContentPage
 {
     private IDeviceOrientationService deviceOrientationService;
     private readonly IScreenSecurity _screenSecurity;
     public Uri MediaSource { get; set; }
-    public VideoPalyerView(IScreenSecurity screenSecurity, IDeviceOrientationService orientationService)
+    public VideoPlayerView(IScreenSecurity screenSecurity, IDeviceOrientationService orientationService)
     {
         InitializeComponent();
         _screenSecurity = screenSecurity;
