@@ -238,7 +238,7 @@ namespace SelneRo.Edu.Maui.ViewModels
             }
         }
 
-        public async void GoToAssigmentsDetails(StudentHomework selected)
+        public async void GoToAssignmentsDetails(StudentHomework selected)
         {
             if (selected == null)
                 return;

@@ -38,7 +38,7 @@ public partial class ClassGradeViewModel : ObservableObject
     private ObservableCollection<OptionListItem> personCollection = new();
     
     [ObservableProperty]
-    private ObservableCollection<GeneralListItem> childCulucrim = new();
+    private ObservableCollection<GeneralListItem> childCurriculum = new();
     
     private readonly IViewDataServices _viewDataServices;
 
@@ -98,7 +98,7 @@ public partial class ClassGradeViewModel : ObservableObject
                     }
                     if (collection.Any())
                     {
-                        ChildCulucrim = collection.ToListObservableCollection();
+                        ChildCurriculum = collection.ToListObservableCollection();
                     }
                 }
             }
@@ -142,7 +142,7 @@ public partial class ClassGradeViewModel : ObservableObject
 
                     collection.Add(item);
                 }
-                ChildCulucrim = collection.ToListObservableCollection();
+                ChildCurriculum = collection.ToListObservableCollection();
             }
         }
         catch (Exception cex)

@@ -41,7 +41,7 @@ public partial class ClassScheduleViewModel : ObservableObject
     private ObservableCollection<OptionListItem> personCollection = new ObservableCollection<OptionListItem>();
 
     [ObservableProperty]
-    private ObservableCollection<GeneralListItem> classSchudle = new ObservableCollection<GeneralListItem>();
+    private ObservableCollection<GeneralListItem> classSchedule = new ObservableCollection<GeneralListItem>();
 
     [ObservableProperty]
     private ObservableCollection<Event> examScheudul = new ObservableCollection<Event>();
@@ -105,7 +105,7 @@ public partial class ClassScheduleViewModel : ObservableObject
                     }
 
                     if (genList.Any())
-                        ClassSchudle = genList.ToListObservableCollection();
+                        ClassSchedule = genList.ToListObservableCollection();
                 }
             }
         }
@@ -169,7 +169,7 @@ public partial class ClassScheduleViewModel : ObservableObject
 
                 }
 
-                ClassSchudle = genList.ToListObservableCollection();
+                ClassSchedule = genList.ToListObservableCollection();
             }
         }
         catch (Exception ex)

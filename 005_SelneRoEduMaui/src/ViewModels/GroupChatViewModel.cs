@@ -137,7 +137,7 @@ namespace SelneRo.Edu.Maui.ViewModels
             }
         }
 
-        public async Task InitiateConect()
+        public async Task InitiateConnect()
         {
             try
             {
@@ -148,7 +148,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                     IsConnected = false;
                     try
                     {
-                        await InitiateConect();
+                        await InitiateConnect();
                     }
                     catch (Exception){ }
                 };
@@ -332,7 +332,7 @@ namespace SelneRo.Edu.Maui.ViewModels
             {
                 if (!IsConnected || App.hubConnection.ConnectionId is null)
                 {
-                    await InitiateConect();
+                    await InitiateConnect();
                 }
 
                 await App.hubConnection.SendAsync("GroupMessage", group, userName, message, userIntro, userImg, guid);

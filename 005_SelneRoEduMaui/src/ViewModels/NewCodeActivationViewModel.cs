@@ -79,7 +79,7 @@ namespace SelneRo.Edu.Maui.ViewModels
         /// Activates the typed code for the chosen course on the user's account and shows the server's answer.
         /// </summary>
         [RelayCommand]
-        async Task CodeActiveate()
+        async Task CodeActivate()
         {
             if (string.IsNullOrEmpty(Password) || SelectedCourse == null || SelectedCourse.ID == 0)
             {

@@ -32,10 +32,10 @@ public partial class StudentDetailsViewModel : ObservableObject
     string currentClassName;
 
     [ObservableProperty]
-    ObservableCollection<GeneralListItem> classSchudle = [];
+    ObservableCollection<GeneralListItem> classSchedule = [];
 
     [ObservableProperty]
-    ObservableCollection<GeneralListItem> childCulucrim = [];
+    ObservableCollection<GeneralListItem> childCurriculum = [];
 
     [ObservableProperty]
     ObservableCollection<PersonMessageItem> studentMessages = [];
@@ -67,8 +67,8 @@ public partial class StudentDetailsViewModel : ObservableObject
             UiUserCode = data.PersonCode;
             CurrentClassName = data.ChildClasses.FirstOrDefault()?.ClassName;
 
-            ClassSchudle = [];
-            ChildCulucrim = [];
+            ClassSchedule = [];
+            ChildCurriculum = [];
             StudentMessages = [];
             StudentTeachers = [];
             StudentAbsenceList = [];
@@ -83,7 +83,7 @@ public partial class StudentDetailsViewModel : ObservableObject
                     Text = item.Subject,
                     Time = item.Time?.ToString("t", Thread.CurrentThread.CurrentCulture) ?? string.Empty
                 };
-                ClassSchudle.Add(pitem);
+                ClassSchedule.Add(pitem);
             }
 
             try
@@ -99,7 +99,7 @@ public partial class StudentDetailsViewModel : ObservableObject
                             Text = grade.ItemName,
                             Time = grade.GradeDesc
                         };
-                        ChildCulucrim.Add(item);
+                        ChildCurriculum.Add(item);
                     }
                     catch { }
                 }

@@ -40,7 +40,7 @@ public partial class AssignmentsView : ContentPage
             StudentHomework hw = (StudentHomework)ListViewStudentHw.SelectedItem;
             ListViewStudentHw.SelectedItems.Clear();
 
-            vm.GoToAssigmentsDetails(hw);
+            vm.GoToAssignmentsDetails(hw);
         }
     }
 }

@@ -27,7 +27,7 @@ public partial class GroupChatView : ContentPage
         base.OnNavigatedTo(args);
         // Awaited in order, so the connection starts only after initialization finishes.
         await vm.InitializeAsync();
-        await vm.InitiateConect();
+        await vm.InitiateConnect();
     }
 
     private void sfChat_AttachmentButtonClicked(object sender, EventArgs e)

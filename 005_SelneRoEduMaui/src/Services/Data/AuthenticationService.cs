@@ -108,7 +108,7 @@ public class AuthenticationService : IAuthenticationService
         return await _genericRepository.GetAsync<AuthenticationResponse>(validateUrl, "");
     }
 
-    public async Task<AuthenticationResponse> ResetPasswrod(string password)
+    public async Task<AuthenticationResponse> ResetPassword(string password)
     {
         var request = new AuthenticationRequest
         {

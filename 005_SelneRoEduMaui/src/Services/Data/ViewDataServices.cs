@@ -264,12 +264,12 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
         return await _genericRepository.GetAsync<ChildResult>(url);
     }
 
-    public async Task<List<StudentHomework>> GetClassHomework(int ClasssId)
+    public async Task<List<StudentHomework>> GetClassHomework(int classId)
     {
         string? url = new UriBuilder(MasterUrl
             )
         {
-            Path = $"api/User/GetClassHomewor/{ClasssId}"
+            Path = $"api/User/GetClassHomewor/{classId}"
         }.ToString();
 
         return await _genericRepository.GetAsync<List<StudentHomework>>(url);
@@ -459,7 +459,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
         }
     }
 
-    public async Task RecoredUserAddress(float lang, float lat)
+    public async Task RecordUserAddress(float lang, float lat)
     {
         using HttpClient _client = new HttpClient { BaseAddress = new Uri(MasterUrl) };
         _client.DefaultRequestHeaders.Accept.Clear();

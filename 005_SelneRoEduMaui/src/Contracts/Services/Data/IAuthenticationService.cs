@@ -17,5 +17,5 @@ public interface IAuthenticationService
     /// </summary>
     bool IsUserAuthenticated();
     bool IsEcValide();
-    Task<AuthenticationResponse> ResetPasswrod(string password);
+    Task<AuthenticationResponse> ResetPassword(string password);
 }

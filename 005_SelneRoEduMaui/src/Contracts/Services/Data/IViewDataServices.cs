@@ -27,7 +27,7 @@ public interface IViewDataServices
     Task<CoursesDetails> GetCourseDetails(string courseId);
     Task<StudentCoursesResult> GetStudentCourses(string userId);
     Task<ChildResult> GetStudent(string userId);
-    Task<List<StudentHomework>> GetClassHomework(int ClasssId);
+    Task<List<StudentHomework>> GetClassHomework(int classId);
     Task<List<StudentHomework>> GetStudentHomework(string webUserId);
     Task<List<StudentGrade>> GetStudentGrades(string webUserId);
     Task<List<ScheduleResult>> GetTeacherSchedule(string webUserId);
@@ -43,6 +43,6 @@ public interface IViewDataServices
     Task RemoveHomework(int HwId);
     Task RemoveAbsence(int id);
     Task SetUserProfileImage(string imgPath, string imgName);
-    Task RecoredUserAddress(float lang, float lat);
+    Task RecordUserAddress(float lang, float lat);
     Task<TeacherDetailsItem?> GetTeacherDetails(string guid);
 }
