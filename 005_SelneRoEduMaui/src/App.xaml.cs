@@ -14,15 +14,15 @@ namespace SelneRo.Edu.Maui;
 public partial class App : Application
 {
 
-    #region VERICABLES
+    #region VARIABLES
 
 
     public static HubConnection hubConnection;
     public static string ImageServerPath { get; } = string.Empty;
     public static string CurrentVideoUrl { get; set; }
     public static ClassItem CurrentClass { get; set; } = new ClassItem();
-    public static Person CureentUser { get; set; } = new Person();
-    public static UserResult UserCheckResutl { get; set; } = new UserResult();
+    public static Person CurrentUser { get; set; } = new Person();
+    public static UserResult UserCheckResult { get; set; } = new UserResult();
     public static StudentCoursesResult CurrentStudent { get; set; } = new StudentCoursesResult();
     public static AuthenticationResponse CurrentAuth { get; set; } = new AuthenticationResponse();
     public static VideoItem CurrentVideo { get; set; } = new VideoItem();

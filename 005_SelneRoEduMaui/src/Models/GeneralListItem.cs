@@ -23,7 +23,7 @@ namespace SelneRo.Edu.Maui.Models
 		string description = string.Empty;
 
 		[ObservableProperty]
-		string imgeUrl = string.Empty;
+		string imageUrl = string.Empty;
 		[ObservableProperty]
 		string uploadText = string.Empty;
 

@@ -82,11 +82,11 @@ public partial class AboutSchoolViewModel : ObservableObject
                 Application.Current!.Dispatcher.Dispatch(() =>
                 {
                     Staff = d.ToObservableCollection();
-                    if (App.CureentUser != null && App.CureentUser.EducationCenterResult != null)
+                    if (App.CurrentUser != null && App.CurrentUser.EducationCenterResult != null)
                     {
-                        EducationCenterName = App.CureentUser.EducationCenterResult.CenterName;
-                        EducationCenterDesc = App.CureentUser.EducationCenterResult.CenterDesc;
-                        CenterImageUrl = App.CureentUser.EducationCenterResult.CenterLogoUrl;
+                        EducationCenterName = App.CurrentUser.EducationCenterResult.CenterName;
+                        EducationCenterDesc = App.CurrentUser.EducationCenterResult.CenterDesc;
+                        CenterImageUrl = App.CurrentUser.EducationCenterResult.CenterLogoUrl;
                     }
                 });
             }

@@ -26,7 +26,7 @@ public partial class AssignmentDetailViewModel : ObservableObject
     [ObservableProperty]
     string description;
     [ObservableProperty]
-    string imgeUrl;
+    string imageUrl;
     [ObservableProperty]
     bool includeParent;
     [ObservableProperty]
@@ -43,7 +43,7 @@ public partial class AssignmentDetailViewModel : ObservableObject
     [ObservableProperty]
     int toPerson;
     [ObservableProperty]
-    string messsageTypeCode;
+    string messageTypeCode;
     [ObservableProperty]
     int orginalMessageId;
     [ObservableProperty]

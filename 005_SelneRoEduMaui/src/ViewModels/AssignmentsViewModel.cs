@@ -176,18 +176,18 @@ namespace SelneRo.Edu.Maui.ViewModels
             App.Current.Dispatcher.Dispatch(() => { IsBusy = true; });
             try
             {
-                var slectedStudent = App.CurrentStudentsList.First(it => it.Id == selected.ID);
-                if (slectedStudent != null)
+                var selectedStudent = App.CurrentStudentsList.First(it => it.Id == selected.ID);
+                if (selectedStudent != null)
                 {
-                    SelectedClass = slectedStudent.CurrentClassLevel;
-                    SelectedName = slectedStudent.Name;
-                    ImgUrl = slectedStudent.ImgUrl;
+                    SelectedClass = selectedStudent.CurrentClassLevel;
+                    SelectedName = selectedStudent.Name;
+                    ImgUrl = selectedStudent.ImgUrl;
                 }
                 // This fetch is not awaited. IsBusy is cleared once it ends; a failure empties the
                 // list and is shown.
                 Task.Run(async () =>
                 {
-                    var hwList = await _viewDataServices.GetStudentHomework(slectedStudent.WebUserId);
+                    var hwList = await _viewDataServices.GetStudentHomework(selectedStudent.WebUserId);
                     // Items are shaped and the bound collection is replaced on the UI thread.
                     App.Current.Dispatcher.Dispatch(() =>
                     {

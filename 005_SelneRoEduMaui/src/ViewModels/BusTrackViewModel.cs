@@ -175,19 +175,19 @@ public partial class BusTrackViewModel : ObservableObject
 
     private string _msgLabel;
 
-    private ObservableCollection<BussLineItem> _bussesLineList { get; set; }
+    private ObservableCollection<BussLineItem> _busLineList { get; set; }
 
-    public ObservableCollection<BussLineItem> BussessLineList
+    public ObservableCollection<BussLineItem> BusLineList
     {
         get
         {
-            return _bussesLineList; ;
+            return _busLineList; ;
         }
 
         set
         {
-            _bussesLineList = value;
-            OnPropertyChanged(nameof(BussessLineList));
+            _busLineList = value;
+            OnPropertyChanged(nameof(BusLineList));
         }
     }
 
@@ -246,7 +246,7 @@ public partial class BusTrackViewModel : ObservableObject
                         EducationCenterName = users.EducationCenterResult?.CenterName;
                         EducationCenterDesc = users.EducationCenterResult?.CenterDesc;
 
-                        BussessLineList = users.BussesLines.ToObservableCollection();
+                        BusLineList = users.BussesLines.ToObservableCollection();
 
 
                     });
@@ -272,7 +272,7 @@ public partial class BusTrackViewModel : ObservableObject
         IsBusy = false;
     });
 
-    public ICommand OpenMessagestPageCommand => new Command(async () =>
+    public ICommand OpenMessagesPageCommand => new Command(async () =>
                                                         {
                                                             IsBusy = true;
                                                             await Shell.Current.GoToAsync($"MessagesView");

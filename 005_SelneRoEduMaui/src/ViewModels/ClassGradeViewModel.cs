@@ -80,18 +80,18 @@ public partial class ClassGradeViewModel : ObservableObject
                     SelectedName = firstStudent.Name;
                     ImgUrl = firstStudent.ImgUrl;
 
-                    var culuclum = await _viewDataServices.GetStudentGrades(firstStudent.WebUserId);
+                    var grades = await _viewDataServices.GetStudentGrades(firstStudent.WebUserId);
 
                     //parse results to list view source
                     var collection = new List<GeneralListItem>();
-                    foreach (var culu in culuclum)
+                    foreach (var grade in grades)
                     {
                         var item = new GeneralListItem
                         {
-                            Id = culu.GradeId.ToString() ?? string.Empty,
-                            Date = System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetMonthName(culu.MonthId),
-                            Text = culu.ItemName,
-                            Time = culu.Grade.ToString(),
+                            Id = grade.GradeId.ToString() ?? string.Empty,
+                            Date = System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetMonthName(grade.MonthId),
+                            Text = grade.ItemName,
+                            Time = grade.Grade.ToString(),
                         };
 
                         collection.Add(item);
@@ -126,18 +126,18 @@ public partial class ClassGradeViewModel : ObservableObject
                 SelectedName = currentIdentity.Name;
                 ImgUrl = currentIdentity.ImgUrl;
 
-                var culuclum = await _viewDataServices.GetStudentGrades(currentIdentity.WebUserId);
+                var grades = await _viewDataServices.GetStudentGrades(currentIdentity.WebUserId);
 
                 //parse results to list view source
                 var collection = new List<GeneralListItem>();
-                foreach (var culu in culuclum)
+                foreach (var grade in grades)
                 {
                     var item = new GeneralListItem
                     {
-                        Id = culu.GradeId.ToString() ?? string.Empty,
-                        Date = System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetMonthName(culu.MonthId),
-                        Text = culu.ItemName,
-                        Time = culu.Grade.ToString(),
+                        Id = grade.GradeId.ToString() ?? string.Empty,
+                        Date = System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetMonthName(grade.MonthId),
+                        Text = grade.ItemName,
+                        Time = grade.Grade.ToString(),
                     };
 
                     collection.Add(item);

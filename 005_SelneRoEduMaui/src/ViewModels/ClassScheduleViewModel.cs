@@ -44,7 +44,7 @@ public partial class ClassScheduleViewModel : ObservableObject
     private ObservableCollection<GeneralListItem> classSchedule = new ObservableCollection<GeneralListItem>();
 
     [ObservableProperty]
-    private ObservableCollection<Event> examScheudul = new ObservableCollection<Event>();
+    private ObservableCollection<Event> examSchedule = new ObservableCollection<Event>();
 
 
     public ClassScheduleViewModel(IViewDataServices viewDataServices, IDialogService dialogService)
@@ -125,7 +125,7 @@ public partial class ClassScheduleViewModel : ObservableObject
                     v.DateText = v.Date == null ? string.Empty : v.Date.Value.ToLocalTime().ToString("d");
                     v.GroupText = v.Date == null ? string.Empty : Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetMonthName(v.Date.Value.Month);
                 }
-                ExamScheudul = exams.ToListObservableCollection();
+                ExamSchedule = exams.ToListObservableCollection();
             }
             catch (Exception ex)
             {
@@ -188,7 +188,7 @@ public partial class ClassScheduleViewModel : ObservableObject
                     v.DateText = v.Date == null ? string.Empty : v.Date.Value.ToLocalTime().ToString("d");
                     v.GroupText = v.Date == null ? string.Empty : Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetMonthName(v.Date.Value.Month);
                 }
-                ExamScheudul = exams.ToListObservableCollection();
+                ExamSchedule = exams.ToListObservableCollection();
             }
             catch (Exception ex)
             {

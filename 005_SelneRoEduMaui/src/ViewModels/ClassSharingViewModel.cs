@@ -18,7 +18,7 @@ namespace SelneRo.Edu.Maui.ViewModels
         [ObservableProperty]
         private bool isBusy;
 
-        private ObservableCollection<Event> _examScheudul = new();
+        private ObservableCollection<Event> _examSchedule = new();
         private ObservableCollection<Event> _classActivities = new();
         private ObservableCollection<FileManagerEntry> _fileExploreList = new();
 
@@ -46,7 +46,7 @@ namespace SelneRo.Edu.Maui.ViewModels
             }
         }
 
-        public ObservableCollection<Event> ExamScheudul { get => _examScheudul; set { _examScheudul = value; OnPropertyChanged(nameof(ExamScheudul)); } }
+        public ObservableCollection<Event> ExamSchedule { get => _examSchedule; set { _examSchedule = value; OnPropertyChanged(nameof(ExamSchedule)); } }
         public ObservableCollection<Event> ClassActivities { get => _classActivities; set { _classActivities = value; OnPropertyChanged(nameof(ClassActivities)); } }
         public ObservableCollection<FileManagerEntry> FileExploreList { get => _fileExploreList; set { _fileExploreList = value; OnPropertyChanged(nameof(FileExploreList)); } }
 
@@ -123,7 +123,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                             v.DateText = v.Date == null ? string.Empty : v.Date.Value.ToLocalTime().ToString("d");
                             v.GroupText = v.Date == null ? string.Empty : Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetMonthName(v.Date.Value.Month);
                         }
-                        ExamScheudul = itms.ToObservableCollection();
+                        ExamSchedule = itms.ToObservableCollection();
                     });
                 }
                 catch (Exception ex)

@@ -56,7 +56,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 
             try
             {
-                var username = App.CureentUser.AcctTypeId == (int)UserTypesEnum.EDUCATIONAL_SECTION ? "الادارة" : App.CurrentUserName;
+                var username = App.CurrentUser.AcctTypeId == (int)UserTypesEnum.EDUCATIONAL_SECTION ? "الادارة" : App.CurrentUserName;
 
                 Author author = new()
                 {
@@ -155,7 +155,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 
                 App.hubConnection.On<string, string, string, string, string>("ReceiveFullMessage", async (user, message, userIntro, userImg, guid) =>
                 {
-                    await HandleRecevieMessag(guid, message, user, userIntro, userImg);
+                    await HandleReceiveMessage(guid, message, user, userIntro, userImg);
                 });
 
                 var rooms = await _messagesDataService.GetRooms();
@@ -177,7 +177,7 @@ namespace SelneRo.Edu.Maui.ViewModels
             }
         }
 
-        private async Task HandleRecevieMessag(string messageGuid, string message, string user, string userIntro, string userImg)
+        private async Task HandleReceiveMessage(string messageGuid, string message, string user, string userIntro, string userImg)
         {
             var lastMessageGuidSetting = await SecureStorage.GetAsync(SecureStorageKeys.LastMessageGuidSetting);
             var groupIdSetting = await SecureStorage.GetAsync(SecureStorageKeys.GroupIdSetting);
@@ -192,7 +192,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                     });
                 var newMessage = new ChatMessageRequest
                 {
-                    EducationalCenterId = App.CureentUser.EducationCenterResult?.EducationalCenterId ?? 0,
+                    EducationalCenterId = App.CurrentUser.EducationCenterResult?.EducationalCenterId ?? 0,
                     GuidID = messageGuid,
                     MessageDate = DateTimeOffset.UtcNow,
                     MessageBody = message,
@@ -307,7 +307,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 
                 var newMessage = new ChatMessageRequest
                 {
-                    EducationalCenterId = App.CureentUser.EducationCenterResult?.EducationalCenterId ?? 0,
+                    EducationalCenterId = App.CurrentUser.EducationCenterResult?.EducationalCenterId ?? 0,
                     OwnerId = userIdSetting,
                     GuidID = guid,
                     MessageDate = DateTimeOffset.UtcNow,

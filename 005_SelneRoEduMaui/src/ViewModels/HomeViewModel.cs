@@ -54,7 +54,7 @@ public partial class HomeViewModel : ObservableObject
     {
         get
         {
-            var centerMainUrl = App.CureentUser?.EducationCenterResult?.MainServiceUrl ?? "center-portal.example";
+            var centerMainUrl = App.CurrentUser?.EducationCenterResult?.MainServiceUrl ?? "center-portal.example";
             return $"https://www.{centerMainUrl}/content/Images/Class-avatars/{GetDayNum()}.jpg";
         }
 
@@ -177,9 +177,9 @@ public partial class HomeViewModel : ObservableObject
             UiUserName = res.Name;
             App.CurrentUserName = res.Name;
 
-            App.UserCheckResutl.EducationCenterResult = res.EducationCenterResult;
-            App.CureentUser.EducationCenterResult = res.EducationCenterResult;
-            var center = App.UserCheckResutl.EducationCenterResult;
+            App.UserCheckResult.EducationCenterResult = res.EducationCenterResult;
+            App.CurrentUser.EducationCenterResult = res.EducationCenterResult;
+            var center = App.UserCheckResult.EducationCenterResult;
 
             CenterName = center?.CenterName ?? string.Empty;
             
@@ -199,7 +199,7 @@ public partial class HomeViewModel : ObservableObject
                         _order = 1;
 
                     it.Order = _order;
-                    it.ClassImgUrl = $"https://www.{ App.CureentUser?.EducationCenterResult?.MainServiceUrl ?? "learning-portal.example"}/content/Images/Class-avatars/{_order}.jpg";
+                    it.ClassImgUrl = $"https://www.{ App.CurrentUser?.EducationCenterResult?.MainServiceUrl ?? "learning-portal.example"}/content/Images/Class-avatars/{_order}.jpg";
                     it.FileCountText = it.FileCount > 0 ? it.FileCount.ToString() : string.Empty;
                     localCoursesList.Add(it);
                 });
@@ -535,7 +535,7 @@ public partial class HomeViewModel : ObservableObject
 
     });
 
-    public System.Windows.Input.ICommand OpenMessagestPageCommand => new Command(async () =>
+    public System.Windows.Input.ICommand OpenMessagesPageCommand => new Command(async () =>
     {
         IsBusy = true;
 

@@ -59,7 +59,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                     await Shell.Current.GoToAsync($"LoginView");
                 }
 
-                List<Message>? messagesList = await _messagesDataService.GetIncomingMessagessAsync();
+                List<Message>? messagesList = await _messagesDataService.GetIncomingMessagesAsync();
 
                
                 if (messagesList.Any())

@@ -17,7 +17,7 @@ namespace SelneRo.Edu.Maui.ViewModels
         [ObservableProperty]
         private ObservableCollection<LookupItem> coursesList;
         [ObservableProperty]
-        private ObservableCollection<LookupItem> filterdCoursesList;
+        private ObservableCollection<LookupItem> filteredCoursesList;
 
         [ObservableProperty]
         private LookupItem selectedCenter;
@@ -40,7 +40,7 @@ namespace SelneRo.Edu.Maui.ViewModels
             try
             {
 
-                FilterdCoursesList = [];
+                FilteredCoursesList = [];
                 SelectedCenter = center;
 
                 List<int> centers = new List<int>();
@@ -51,13 +51,13 @@ namespace SelneRo.Edu.Maui.ViewModels
                     if (item.MasterCenterID.HasValue && item.MasterCenterID == center.ID)
                         centers.Add(item.ID);
                 }
-                FilterdCoursesList = new ObservableCollection<LookupItem>();
+                FilteredCoursesList = new ObservableCollection<LookupItem>();
                 CoursesList.Where(it => it.CenterID.HasValue && centers.Contains(it.CenterID.Value)).ForEach(c =>
-                FilterdCoursesList.Add(c));
+                FilteredCoursesList.Add(c));
 
-                if (!FilterdCoursesList.Any())
+                if (!FilteredCoursesList.Any())
                 {
-                    FilterdCoursesList.Add(new LookupItem
+                    FilteredCoursesList.Add(new LookupItem
                     {
                         ID = 0,
                         Text = "لا توجد دورات منشورة للمحاضر او للمركز المختار"
@@ -115,7 +115,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                     {
                         CentersList = act.Centers.ToObservableCollection();
                         CoursesList = act.Courses.ToObservableCollection();
-                        FilterdCoursesList = CoursesList;
+                        FilteredCoursesList = CoursesList;
                     });
                 }
                 catch (Exception ex)

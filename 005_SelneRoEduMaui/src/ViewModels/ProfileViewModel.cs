@@ -21,7 +21,7 @@ namespace SelneRo.Edu.Maui.ViewModels
         private string _userName;
         private string _imgUrl;
         private string _accountTypeLabel;
-        private string _currentLanugaeText;
+        private string _currentLanguageText;
         private string _personName;
         private string _userId;
         private string imagepath = string.Empty;
@@ -31,9 +31,9 @@ namespace SelneRo.Edu.Maui.ViewModels
         {
             _viewDataServices = viewDataServices;
 
-            if(App.CureentUser.EducationCenterResult != null)
+            if(App.CurrentUser.EducationCenterResult != null)
             { 
-                imagepath = App.CureentUser.EducationCenterResult.EducationalCenterId.ToString() + "-" + DateTime.Now.Year.ToString();
+                imagepath = App.CurrentUser.EducationCenterResult.EducationalCenterId.ToString() + "-" + DateTime.Now.Year.ToString();
             }
             else
                        imagepath = App.CurrentAuth.EcInfo.Id.ToString() + "-" + DateTime.Now.Year.ToString();
@@ -56,10 +56,10 @@ namespace SelneRo.Edu.Maui.ViewModels
             get => _accountTypeLabel;
             set { _accountTypeLabel = value; OnPropertyChanged("AccountTypeLabel"); }
         }
-        public string CurrentLanugaeText
+        public string CurrentLanguageText
         {
-            get => _currentLanugaeText;
-            set { _currentLanugaeText = value; OnPropertyChanged("CurrentLanugaeText"); }
+            get => _currentLanguageText;
+            set { _currentLanguageText = value; OnPropertyChanged("CurrentLanguageText"); }
         }
 
         public string PersonName
@@ -145,8 +145,8 @@ namespace SelneRo.Edu.Maui.ViewModels
                 string? username = await Microsoft.Maui.Storage.SecureStorage.GetAsync("LoginUserNameSetting");
                 ImgUrl = "person_icon.png";
 
-                App.CureentUser.EducationCenterResult = persInstance.EducationCenterResult;
-                CurrentLanugaeText = TranslateLang(persInstance.CultureCode);
+                App.CurrentUser.EducationCenterResult = persInstance.EducationCenterResult;
+                CurrentLanguageText = TranslateLang(persInstance.CultureCode);
                 UserName = username ?? string.Empty;
                 UserId = persInstance.UserId;
 
@@ -167,14 +167,14 @@ namespace SelneRo.Edu.Maui.ViewModels
 
 
                 PersonName = persInstance.Name;
-                if (App.CureentUser == null)
-                    App.CureentUser = new Models.Person();
+                if (App.CurrentUser == null)
+                    App.CurrentUser = new Models.Person();
 
-                App.CureentUser.Id = persInstance.Id;
-                App.CureentUser.EducationCenterResult = persInstance.EducationCenterResult;
+                App.CurrentUser.Id = persInstance.Id;
+                App.CurrentUser.EducationCenterResult = persInstance.EducationCenterResult;
 
 
-                App.CureentUser.PersonCode = persInstance.UserId;
+                App.CurrentUser.PersonCode = persInstance.UserId;
                 App.CurrentUserImage = persInstance.ImgUrl ?? "person_icon.png";
                 App.CurrentUserName = persInstance.Name;
             }

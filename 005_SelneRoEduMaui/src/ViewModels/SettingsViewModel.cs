@@ -22,13 +22,13 @@ public partial class SettingsViewModel(IViewDataServices viewDataServices) : Obs
     [ObservableProperty]
     private string accountTypeLabel;
     [ObservableProperty]
-    private string currentLanugaeText;
+    private string currentLanguageText;
 
     [ObservableProperty]
     private string personName;
     [ObservableProperty]
     private string userId;
-    private string imagepath = $"{App.CureentUser.EducationCenterResult?.EducationalCenterId.ToString()}-{DateTime.Now.Year.ToString()}";
+    private string imagepath = $"{App.CurrentUser.EducationCenterResult?.EducationalCenterId.ToString()}-{DateTime.Now.Year.ToString()}";
 
     internal void InitializeAsync()
     {
@@ -55,12 +55,12 @@ public partial class SettingsViewModel(IViewDataServices viewDataServices) : Obs
                         UserId = persInstance.UserId;
                         ImgUrl = persInstance.ImgUrl ?? "person_icon.png";
                         PersonName = persInstance.Name;
-                        if (App.CureentUser == null)
+                        if (App.CurrentUser == null)
                         {
-                            App.CureentUser = new();
+                            App.CurrentUser = new();
                         }
-                        App.CureentUser.Id = persInstance.Id;
-                        App.CureentUser.PersonCode = persInstance.UserId;
+                        App.CurrentUser.Id = persInstance.Id;
+                        App.CurrentUser.PersonCode = persInstance.UserId;
                         App.CurrentUserImage = persInstance.ImgUrl ?? "person_icon.png";
                         App.CurrentUserName = persInstance.Name;
 

@@ -28,7 +28,7 @@ public partial class StudentPaymentsViewModel : ObservableObject
     ObservableCollection<PaymentDto> students = [];
 
     [ObservableProperty]
-    ObservableCollection<ChildPaymentResult> pchiledPaymentResults = [];
+    ObservableCollection<ChildPaymentResult> childPaymentResults = [];
 
     public StudentPaymentsViewModel(IViewDataServices viewDataServices, IDialogService dialogService, IPaymentServices paymentServices)
     {
@@ -52,7 +52,7 @@ public partial class StudentPaymentsViewModel : ObservableObject
                 try
                 {
                     item.DateText = item.PaymentDate.ToString("yyyy/MM/dd",System.Globalization.CultureInfo.InvariantCulture);
-                    PchiledPaymentResults.Add(item);
+                    ChildPaymentResults.Add(item);
                 }
                 catch (Exception)
                 {

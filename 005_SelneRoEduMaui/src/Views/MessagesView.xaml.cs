@@ -20,12 +20,12 @@ public partial class MessagesView : ContentPage
         await vm.InitializeAsync();
     }
 
-    private async void ListViewMessging_SelectionChanged(object sender, Syncfusion.Maui.ListView.ItemSelectionChangedEventArgs e)
+    private async void ListViewMessaging_SelectionChanged(object sender, Syncfusion.Maui.ListView.ItemSelectionChangedEventArgs e)
     {
-        if (ListViewMessging.SelectedItem != null)
+        if (ListViewMessaging.SelectedItem != null)
         {
-            var selectedMessage = (Message)ListViewMessging.SelectedItem;
-            ListViewMessging?.SelectedItems?.Clear();
+            var selectedMessage = (Message)ListViewMessaging.SelectedItem;
+            ListViewMessaging?.SelectedItems?.Clear();
             App.CurrentMessage = selectedMessage;
             await Shell.Current.GoToAsync("//HomeView/MessagesView/MessageDetailView");
         }

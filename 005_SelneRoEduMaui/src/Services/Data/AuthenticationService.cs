@@ -46,7 +46,7 @@ public class AuthenticationService : IAuthenticationService
     }
 
 
-    public bool IsEcValide()
+    public bool IsEcValid()
     {
         return false;
     }

@@ -15,7 +15,7 @@ namespace SelneRo.Edu.Maui.Services.Data
         {
             _genericRepository = genericRepository;
         }
-        public async Task<List<Message>> GetIncomingMessagessAsync()
+        public async Task<List<Message>> GetIncomingMessagesAsync()
         {
             List<Message>? list = null;
             if (list is not null)
@@ -42,7 +42,7 @@ namespace SelneRo.Edu.Maui.Services.Data
 
         }
 
-        public async Task<List<Message>> GetOutgoingMessagessAsync()
+        public async Task<List<Message>> GetOutgoingMessagesAsync()
         {
             List<Message>? list = null;
             if (list is not null)
@@ -91,13 +91,13 @@ namespace SelneRo.Edu.Maui.Services.Data
             try
             {
                 string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
-                string LastmGuidSetting = await SecureStorage.Default.GetAsync("LastMessageGuidSetting");
-                if (string.IsNullOrEmpty(LastmGuidSetting))
-                    LastmGuidSetting = Guid.NewGuid().ToString();
+                string lastMessageGuid = await SecureStorage.Default.GetAsync("LastMessageGuidSetting");
+                if (string.IsNullOrEmpty(lastMessageGuid))
+                    lastMessageGuid = Guid.NewGuid().ToString();
                 string serviceAddress = ApiServer.Url("https://learning-api.example/");
                 var uriBuilder = new UriBuilder($"{serviceAddress}")
                 {
-                    Path = $"Comm/GetRooms/{usrId}/{LastmGuidSetting}",
+                    Path = $"Comm/GetRooms/{usrId}/{lastMessageGuid}",
                 };
                 return await _genericRepository.GetAsync<List<Room>>($"{uriBuilder}");
 

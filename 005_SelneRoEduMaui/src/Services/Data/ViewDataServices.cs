@@ -219,7 +219,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
         return await _genericRepository.GetAsync<ClassItem>(url);
     }
 
-    public async Task<ClassItem> GetClassAbsentceAsync(int classId)
+    public async Task<ClassItem> GetClassAbsenceAsync(int classId)
     {
         string? url = new UriBuilder(MasterUrl
             )
@@ -394,7 +394,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
         {
             httpClient.DefaultRequestHeaders.Accept.Clear();
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-            var response = await httpClient.GetAsync($"api/User/SetAbsence/{personCode}/{App.CureentUser.PersonCode}");
+            var response = await httpClient.GetAsync($"api/User/SetAbsence/{personCode}/{App.CurrentUser.PersonCode}");
             if (response.IsSuccessStatusCode)
             {
                 var responseString = await response.Content.ReadAsStringAsync();
@@ -422,7 +422,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
         {
             httpClient.DefaultRequestHeaders.Accept.Clear();
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-            var response = await httpClient.GetAsync($"api/User/DeleteHomework/{HwId}/{App.CureentUser.PersonCode}");
+            var response = await httpClient.GetAsync($"api/User/DeleteHomework/{HwId}/{App.CurrentUser.PersonCode}");
             if (response.IsSuccessStatusCode)
             {
                 var responseString = await response.Content.ReadAsStringAsync();
@@ -436,7 +436,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
         {
             httpClient.DefaultRequestHeaders.Accept.Clear();
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-            var response = await httpClient.GetAsync($"api/User/RemoveAbsence/{id}/{App.CureentUser.PersonCode}");
+            var response = await httpClient.GetAsync($"api/User/RemoveAbsence/{id}/{App.CurrentUser.PersonCode}");
             if (response.IsSuccessStatusCode)
             {
                 var responseString = await response.Content.ReadAsStringAsync();
@@ -451,7 +451,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
             httpClient.DefaultRequestHeaders.Accept.Clear();
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             var response =
-                await httpClient.GetAsync($"api/User/SetProfileImg/{App.CureentUser.PersonCode}/{Uri.EscapeDataString(imgPath)}/{Uri.EscapeDataString(imgName)}");
+                await httpClient.GetAsync($"api/User/SetProfileImg/{App.CurrentUser.PersonCode}/{Uri.EscapeDataString(imgPath)}/{Uri.EscapeDataString(imgName)}");
             if (response.IsSuccessStatusCode)
             {
                 var responseString = await response.Content.ReadAsStringAsync();

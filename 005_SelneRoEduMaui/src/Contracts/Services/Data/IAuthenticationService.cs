@@ -13,9 +13,9 @@ public interface IAuthenticationService
     /// </summary>
     Task<Temp> IsUserExist(string userId);
     /// <summary>
-    /// This and IsEcValide are synchronous, while every other member here returns a Task.
+    /// This and IsEcValid are synchronous, while every other member here returns a Task.
     /// </summary>
     bool IsUserAuthenticated();
-    bool IsEcValide();
+    bool IsEcValid();
     Task<AuthenticationResponse> ResetPassword(string password);
 }

@@ -9,8 +9,8 @@ public interface IMessagesDataService
     /// </summary>
     Task<MessageSummary> GetMessageAsync(int messagId, int personId);
 
-    Task<List<Message>> GetIncomingMessagessAsync();
-    Task<List<Message>> GetOutgoingMessagessAsync();
+    Task<List<Message>> GetIncomingMessagesAsync();
+    Task<List<Message>> GetOutgoingMessagesAsync();
     /// <summary>
     /// These seven members match IAppChatService exactly, so keep both interfaces in step.
     /// </summary>

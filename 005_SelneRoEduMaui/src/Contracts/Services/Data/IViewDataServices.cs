@@ -23,7 +23,7 @@ public interface IViewDataServices
     Task<List<Event>> GetClassExamScheduleAsync(int classId);
     Task<ClassItem> GetClassStudentAsync(int classId);
     Task<ClassItem> GetClassHomeworkAsync(int classId);
-    Task<ClassItem> GetClassAbsentceAsync(int classId);
+    Task<ClassItem> GetClassAbsenceAsync(int classId);
     Task<CoursesDetails> GetCourseDetails(string courseId);
     Task<StudentCoursesResult> GetStudentCourses(string userId);
     Task<ChildResult> GetStudent(string userId);
