@@ -19,13 +19,13 @@ public partial class AssignmentsView : ContentPage
         await vm.InitializeAsync();
     }
 
-    private void CallistColview_SelectionChanged(object sender, SelectionChangedEventArgs e)
+    private void ChildrenListView_SelectionChanged(object sender, SelectionChangedEventArgs e)
     {
         try
         {
-            if (CallistColview.SelectedItem != null)
+            if (ChildrenListView.SelectedItem != null)
             {
-                OptionListItem list = (OptionListItem)CallistColview.SelectedItem;
+                OptionListItem list = (OptionListItem)ChildrenListView.SelectedItem;
                 vm.RefreshAssignmentsList(list);
             }
 

@@ -17,9 +17,9 @@ public partial class ClassGradeView : ContentPage
         base.OnNavigatedTo(args);
         await vm.InitializeAsync();
     }
-    private async void CallistColview_SelectionChanged(object sender, SelectionChangedEventArgs e)
+    private async void ChildrenListView_SelectionChanged(object sender, SelectionChangedEventArgs e)
     {
-        if (CallistColview.SelectedItem is OptionListItem item)
+        if (ChildrenListView.SelectedItem is OptionListItem item)
             await vm.RefreshGradesList(item);
     }
 }

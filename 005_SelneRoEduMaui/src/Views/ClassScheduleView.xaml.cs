@@ -22,14 +22,14 @@ public partial class ClassScheduleView : ContentPage
  
     }
 
-    private async void CallistColview_SelectionChanged(object sender, SelectionChangedEventArgs e)
+    private async void ChildrenListView_SelectionChanged(object sender, SelectionChangedEventArgs e)
     {
         vm.IsBusy = true;
         try
         {
-            if (CallistColview.SelectedItem is not null)
+            if (ChildrenListView.SelectedItem is not null)
             {
-                var tabItem = (OptionListItem)CallistColview.SelectedItem;
+                var tabItem = (OptionListItem)ChildrenListView.SelectedItem;
                 await vm.RefreshScheduleList(tabItem);
 
             }

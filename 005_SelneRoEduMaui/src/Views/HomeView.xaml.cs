@@ -64,13 +64,13 @@ public partial class HomeView : ContentPage
 
         await Navigation.PopModalAsync();
     }
-    private void CallistColview_SelectionChanged(object sender, SelectionChangedEventArgs e)
+    private void ClassesListView_SelectionChanged(object sender, SelectionChangedEventArgs e)
     {
         try
         {
-            if (CallistColviewClasses.SelectedItem != null)
+            if (ClassesListView.SelectedItem != null)
             {
-                var item = (ClassItem)CallistColviewClasses.SelectedItem;
+                var item = (ClassItem)ClassesListView.SelectedItem;
                 vm.OpenClassSharingCommand(item);
 
 

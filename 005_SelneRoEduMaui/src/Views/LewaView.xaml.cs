@@ -4,7 +4,7 @@ namespace SelneRo.Edu.Maui.Views;
 
 public partial class LewaView : ContentPage
 {
-    public LewaView(programmingVM viewModel)
+    public LewaView(LewaViewModel viewModel)
     {
         InitializeComponent();
         BindingContext = viewModel;

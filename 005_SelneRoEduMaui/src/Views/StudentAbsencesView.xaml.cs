@@ -24,13 +24,13 @@ public partial class StudentAbsencesView : ContentPage
         base.OnNavigatedTo(args);
         await vm.InitializeAsync();
     }
-    private async void CallistColview_SelectionChanged(object sender, SelectionChangedEventArgs e)
+    private async void ChildrenListView_SelectionChanged(object sender, SelectionChangedEventArgs e)
     {
         try
         {
-            if (CallistColview.SelectedItem != null)
+            if (ChildrenListView.SelectedItem != null)
             {
-                var item = CallistColview.SelectedItem as OptionListItem;
+                var item = ChildrenListView.SelectedItem as OptionListItem;
                 await vm.RefreshAbsencesList(item);
             }
         }

@@ -22,14 +22,14 @@ public partial class StudentTeachersView : ContentPage
         await vm.InitializeAsync();
     }
 
-    private async void CallistColview_SelectionChanged(object sender, SelectionChangedEventArgs e)
+    private async void ChildrenListView_SelectionChanged(object sender, SelectionChangedEventArgs e)
     {
 
         try
         {
-            if (CallistColview.SelectedItem is not null)
+            if (ChildrenListView.SelectedItem is not null)
             {
-                OptionListItem selected = (OptionListItem)CallistColview.SelectedItem;
+                OptionListItem selected = (OptionListItem)ChildrenListView.SelectedItem;
                 await vm.RefreshTeachersList(selected);
             }
         }

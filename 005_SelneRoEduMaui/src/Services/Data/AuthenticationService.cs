@@ -51,7 +51,7 @@ public class AuthenticationService : IAuthenticationService
         return false;
     }
 
-    public async Task<Temp> IsUserExist(string userId)
+    public async Task<UserExistsResult> IsUserExist(string userId)
     {
         using var client = new HttpClient
         {
@@ -63,11 +63,11 @@ public class AuthenticationService : IAuthenticationService
         using HttpResponseMessage response = await client.GetAsync("ip/IsUserExists/" + Uri.EscapeDataString(userId.Replace("Google:", null)));
         if (response.IsSuccessStatusCode)
         {
-            return JsonConvert.DeserializeObject<Temp>(await response.Content.ReadAsStringAsync());
+            return JsonConvert.DeserializeObject<UserExistsResult>(await response.Content.ReadAsStringAsync());
         }
         else
         {
-            return new Temp();
+            return new UserExistsResult();
         }
     }
 

@@ -51,7 +51,7 @@ namespace SelneRo.Edu.Maui.Services.Data
 
         }
 
-        public async Task<FakeTemp> ResetCulture(string selectedCulture)
+        public async Task<ResetCultureResult> ResetCulture(string selectedCulture)
         {
             string usrId = await SecureStorage.Default.GetAsync("UserIdSetting");
             var serviceAddress = ApiServer.Url("https://learning-api.example/");
@@ -59,7 +59,7 @@ namespace SelneRo.Edu.Maui.Services.Data
             {
                 Path = $"api/User/SetCulutre/{usrId}/{selectedCulture}",
             };
-            return await _genericRepository.GetAsync<FakeTemp>($"{uriBuilder}");
+            return await _genericRepository.GetAsync<ResetCultureResult>($"{uriBuilder}");
         }
     }
 }

@@ -9,9 +9,9 @@ public interface IAuthenticationService
     Task<AuthenticationResponse> AuthenticateDevice(string userName, string password, string deviceId);
     Task<AuthenticationResponse> QrAuthenticate(string text);
     /// <summary>
-    /// Returns Temp, not a bool, so callers inspect that object to decide.
+    /// Returns UserExistsResult, not a bool, so callers inspect that object to decide.
     /// </summary>
-    Task<Temp> IsUserExist(string userId);
+    Task<UserExistsResult> IsUserExist(string userId);
     /// <summary>
     /// This and IsEcValid are synchronous, while every other member here returns a Task.
     /// </summary>

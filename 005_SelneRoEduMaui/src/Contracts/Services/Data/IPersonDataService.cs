@@ -11,5 +11,5 @@ public interface IPersonDataService
     Task<Person> GetPersonAsync();
     Task<Person> GetPersonSummaryAsync();
     Task<Person> GetParentSummaryAsync();
-    Task<FakeTemp> ResetCulture(string selectedCulture);
+    Task<ResetCultureResult> ResetCulture(string selectedCulture);
 }

@@ -2,6 +2,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 
 namespace SelneRo.Edu.Maui.ViewModels;
 
-public class programmingVM : ObservableObject
+public class LewaViewModel : ObservableObject
 {
 }

@@ -3,7 +3,7 @@ namespace SelneRo.Edu.Maui.Models;
 /// <summary>
 /// Plain properties with no change notification, so bound views won't see later edits.
 /// </summary>
-public class Temp
+public class UserExistsResult
 {
     public int Id { get; set; }
     public string Token { get; set; }

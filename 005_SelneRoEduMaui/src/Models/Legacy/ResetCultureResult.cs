@@ -1,6 +1,6 @@
 namespace SelneRo.Edu.Maui.Models.Legacy
 {
-    public class FakeTemp
+    public class ResetCultureResult
     {
     }
 }
