@@ -45,7 +45,7 @@ public partial class AssignmentDetailViewModel : ObservableObject
     [ObservableProperty]
     string messageTypeCode;
     [ObservableProperty]
-    int orginalMessageId;
+    int originalMessageId;
     [ObservableProperty]
     int attachmentsCount;
     [ObservableProperty]

@@ -21,7 +21,7 @@ namespace SelneRo.Edu.Maui.ViewModels
         bool isBusy;
 
         [ObservableProperty]
-        private bool multipleChilds;
+        private bool multipleChildren;
 
         [ObservableProperty]
         public int heightLength;
@@ -110,7 +110,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                 if (App.CurrentStudentsList.Count > 1)
                 {
                     HeightLength = App.CurrentStudentsList.Count * 40;
-                    MultipleChilds = true;
+                    MultipleChildren = true;
                 }
 
                 if (App.CurrentStudentsList.Any())

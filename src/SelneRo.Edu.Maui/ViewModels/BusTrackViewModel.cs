@@ -165,19 +165,19 @@ public partial class BusTrackViewModel : ObservableObject
     {
         get
         {
-            return new Command<BussLineItem>(OnBussLineTappedAsync);
+            return new Command<BusLineItem>(OnBusLineTappedAsync);
         }
     }
 
-    private async void OnBussLineTappedAsync(BussLineItem item)
+    private async void OnBusLineTappedAsync(BusLineItem item)
     {
     }
 
     private string _msgLabel;
 
-    private ObservableCollection<BussLineItem> _busLineList { get; set; }
+    private ObservableCollection<BusLineItem> _busLineList { get; set; }
 
-    public ObservableCollection<BussLineItem> BusLineList
+    public ObservableCollection<BusLineItem> BusLineList
     {
         get
         {

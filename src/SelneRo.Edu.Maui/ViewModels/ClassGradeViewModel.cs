@@ -20,7 +20,7 @@ public partial class ClassGradeViewModel : ObservableObject
     private bool isBusy;
 
     [ObservableProperty]
-    private bool multipleChilds;
+    private bool multipleChildren;
 
     [ObservableProperty]
     public int heightLength;
@@ -67,7 +67,7 @@ public partial class ClassGradeViewModel : ObservableObject
             if (App.CurrentStudentsList.Count > 1)
             {
                 HeightLength = App.CurrentStudentsList.Count * 40;
-                MultipleChilds = true;
+                MultipleChildren = true;
             }
 
             if (App.CurrentStudentsList.Any())

@@ -23,7 +23,7 @@ public partial class ClassScheduleViewModel : ObservableObject
     private bool isBusy;
 
     [ObservableProperty]
-    private bool multipleChilds;
+    private bool multipleChildren;
 
     [ObservableProperty]
     public int heightLength;
@@ -69,7 +69,7 @@ public partial class ClassScheduleViewModel : ObservableObject
             if(App.CurrentStudentsList.Count > 1)
             {
                 HeightLength = App.CurrentStudentsList.Count * 40;
-                MultipleChilds = true;
+                MultipleChildren = true;
             }
                         
             if (App.CurrentStudentsList.Any())

@@ -117,13 +117,13 @@ namespace SelneRo.Edu.Maui.ViewModels
                     var evlist = await _viewDataServices.GetClassExamScheduleAsync(App.CurrentClass.ClassId);
                     Application.Current.Dispatcher.Dispatch(() =>
                     {
-                        var itms = evlist.OrderBy(v => v.Date?.Month).ThenBy(v => v.Date?.Day).ToList();
-                        foreach (Event v in itms)
+                        var items = evlist.OrderBy(v => v.Date?.Month).ThenBy(v => v.Date?.Day).ToList();
+                        foreach (Event v in items)
                         {
                             v.DateText = v.Date == null ? string.Empty : v.Date.Value.ToLocalTime().ToString("d");
                             v.GroupText = v.Date == null ? string.Empty : Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetMonthName(v.Date.Value.Month);
                         }
-                        ExamSchedule = itms.ToObservableCollection();
+                        ExamSchedule = items.ToObservableCollection();
                     });
                 }
                 catch (Exception ex)
@@ -137,14 +137,14 @@ namespace SelneRo.Edu.Maui.ViewModels
 
                 try
                 {
-                    var actvlist = await _viewDataServices.GetClassActivitiesAsync(App.CurrentClass.ClassId);
+                    var activities = await _viewDataServices.GetClassActivitiesAsync(App.CurrentClass.ClassId);
                     Application.Current.Dispatcher.Dispatch(() =>
                     {
-                        foreach (Event it in actvlist)
+                        foreach (Event it in activities)
                         {
                             it.DateText = it.Date == null ? string.Empty : it.Date.Value.ToLocalTime().ToString("d");
                         }
-                        ClassActivities = actvlist.ToObservableCollection();
+                        ClassActivities = activities.ToObservableCollection();
                     });
                 }
                 catch (Exception ex)

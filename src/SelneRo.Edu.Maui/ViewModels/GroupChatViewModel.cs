@@ -108,13 +108,13 @@ namespace SelneRo.Edu.Maui.ViewModels
                       {
                           if (m.MessageBody.ToLower().Contains("http") || m.MessageBody.ToLower().Contains("www"))
                           {
-                              HyperlinkMessage ssmessage = new()
+                              HyperlinkMessage hyperlinkMessage = new()
                               {
                                   Author = author,
                                   DateTime = m.MessageDate.DateTime.ToLocalTime(),
                                   Url = m.MessageBody
                               };
-                              Messages.Add(ssmessage);
+                              Messages.Add(hyperlinkMessage);
                           }
                           else
                           {
@@ -352,27 +352,27 @@ namespace SelneRo.Edu.Maui.ViewModels
                 {
                     if (message.ToLower().Contains("http") || message.ToLower().Contains("www"))
                     {
-                        HyperlinkMessage ssmessage = new()
+                        HyperlinkMessage hyperlinkMessage = new()
                         {
                             Author = owner,
                             Url = message
                         };
                         if (messageDate != null)
-                            ssmessage.DateTime = messageDate.Value.DateTime.ToLocalTime();
+                            hyperlinkMessage.DateTime = messageDate.Value.DateTime.ToLocalTime();
 
-                        Messages.Add(ssmessage);
+                        Messages.Add(hyperlinkMessage);
                     }
                     else
                     {
-                        var smessage = new TextMessage
+                        var textMessage = new TextMessage
                         {
                             Author = owner,
                             Text = message
                         };
                         if (messageDate != null)
-                            smessage.DateTime = messageDate.Value.DateTime.ToLocalTime();
+                            textMessage.DateTime = messageDate.Value.DateTime.ToLocalTime();
 
-                        Messages.Add(smessage);
+                        Messages.Add(textMessage);
                     }
                 }
             });

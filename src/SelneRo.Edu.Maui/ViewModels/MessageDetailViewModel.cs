@@ -20,7 +20,7 @@ public partial class MessageDetailViewModel(IViewDataServices viewDataServices, 
         {
             if(App.CurrentMessage is Message msg)
             {
-                OrginalMessageId = msg.MessageId;
+                OriginalMessageId = msg.MessageId;
                 FormPerson = msg.SenderId;
                 Text = msg.Title;
                 FromPersonName = msg.SenderName;
@@ -46,7 +46,7 @@ public partial class MessageDetailViewModel(IViewDataServices viewDataServices, 
     bool canShowAttachments;
 
     [ObservableProperty]
-    int orginalMessageId;
+    int originalMessageId;
 
     [ObservableProperty]
     int formPerson;

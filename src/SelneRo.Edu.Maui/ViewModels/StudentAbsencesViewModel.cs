@@ -17,7 +17,7 @@ public partial class StudentAbsencesViewModel(IViewDataServices viewDataServices
     [ObservableProperty]
     private bool isBusy;
     [ObservableProperty]
-    private bool multipleChilds = false;
+    private bool multipleChildren = false;
 
     [ObservableProperty]
     public int heightLength;
@@ -55,7 +55,7 @@ public partial class StudentAbsencesViewModel(IViewDataServices viewDataServices
             if (App.CurrentStudentsList.Count > 1)
             {
                 HeightLength = App.CurrentStudentsList.Count * 40;
-                MultipleChilds = true;
+                MultipleChildren = true;
             }
             if (App.CurrentStudentsList.Any())
             {

@@ -23,7 +23,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 		private bool isBusy;
 
 		[ObservableProperty]
-		private bool multipleChilds;
+		private bool multipleChildren;
 
 		[ObservableProperty]
 		public int heightLength;
@@ -80,7 +80,7 @@ namespace SelneRo.Edu.Maui.ViewModels
 					// The picker grows 40 units per child, so three children give 120. Neither
 					// value is reset when there is one child or none.
 					this.HeightLength = App.CurrentStudentsList.Count * 40;
-					this.MultipleChilds = true;
+					this.MultipleChildren = true;
 				}
 
 				if(App.CurrentStudentsList.Any())

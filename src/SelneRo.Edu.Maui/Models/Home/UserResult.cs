@@ -9,7 +9,7 @@ namespace SelneRo.Edu.Maui.Models.Home
         {
             Childrens = new List<ChildResult>();
             Classes = new List<ClassItem>();
-            BussesLines = new List<BussLineItem>();
+            BussesLines = new List<BusLineItem>();
             EducationCenterResult = new EducationalCenterResult();
         }
 
@@ -24,7 +24,7 @@ namespace SelneRo.Edu.Maui.Models.Home
         public int ChildCount { get; set; }
         public List<ChildResult> Childrens { get; set; }
         public List<ClassItem> Classes { get; set; }
-        public List<BussLineItem> BussesLines { get; set; }
+        public List<BusLineItem> BussesLines { get; set; }
         public EducationalCenterResult EducationCenterResult { get; set; }
     }
 }

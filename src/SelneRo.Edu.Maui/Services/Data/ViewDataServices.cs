@@ -116,7 +116,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
         return await _genericRepository.PostAsync<MessageBody>(url, msg);
     }
 
-    public async Task<BussLineItem> GetBussLineAsync(int id)
+    public async Task<BusLineItem> GetBusLineAsync(int id)
     {
         string? url = new UriBuilder(MasterUrl
             )
@@ -124,7 +124,7 @@ public class ViewDataServices(IGenericRepository genericRepository) : IViewDataS
             Path = $"api/BussLines/Get/{id}"
         }.ToString();
 
-        return await _genericRepository.GetAsync<BussLineItem>(url);
+        return await _genericRepository.GetAsync<BusLineItem>(url);
     }
 
     public async Task<ClassItem> GetClassAsync(int classId)

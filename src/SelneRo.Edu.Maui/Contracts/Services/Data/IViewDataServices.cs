@@ -14,7 +14,7 @@ public interface IViewDataServices
     Task<MessageBody> SendBusStatusAsync(MessageBody msg);
     Task<MessageBody> SendHomeworkAsync(MessageBody msg);
     Task<MessageBody> SendHomeworkSubmissionAsync(MessageBody msg);
-    Task<BussLineItem> GetBussLineAsync(int id);
+    Task<BusLineItem> GetBusLineAsync(int id);
     Task<ClassItem> GetClassAsync(int classId);
     Task<Event> LogBusStartStatus(string BusId);
     Task<Event> LogBusEndStatus(string BusId);

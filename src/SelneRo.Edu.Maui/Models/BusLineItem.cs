@@ -3,13 +3,13 @@ using System.Collections.Generic;
 
 namespace SelneRo.Edu.Maui.Models
 {
-    public class BussLineItem
+    public class BusLineItem
     {
         /// <summary>
         /// Pupil and stop lists start empty, so a line without them can be enumerated without a
         /// null check.
         /// </summary>
-        public BussLineItem()
+        public BusLineItem()
         {
             ClassStudents = new List<ChildResult>();
             Stops = new List<BusStop>();
