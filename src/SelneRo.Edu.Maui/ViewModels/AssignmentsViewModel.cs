@@ -101,7 +101,7 @@ namespace SelneRo.Edu.Maui.ViewModels
                 // Children with no image get "person_icon.png" in the picker.
                 App.CurrentStudentsList.ForEach(it => PersonCollection.Add(new OptionListItem()
                 {
-                    ID = (int)it.Id,
+                    ID = it.Id,
                     Text = it.Name,
                     Image = it.ImgUrl ?? "person_icon.png"
                 }));

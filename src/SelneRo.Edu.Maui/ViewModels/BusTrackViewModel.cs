@@ -181,7 +181,7 @@ public partial class BusTrackViewModel : ObservableObject
     {
         get
         {
-            return _busLineList; ;
+            return _busLineList;
         }
 
         set

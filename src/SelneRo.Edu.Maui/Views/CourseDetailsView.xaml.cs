@@ -74,8 +74,7 @@ public partial class CourseDetailsView : ContentPage
         {
             // Get the actual stream
             var stream = await youtube.Videos.Streams.GetAsync(streamInfo);
-            var url = new Uri(streamInfo.Url);
-            return url;
+            return new Uri(streamInfo.Url);
         }
         else
         {
